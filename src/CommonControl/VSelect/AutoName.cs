@@ -228,7 +228,7 @@ namespace ExtraCommands.CommonControl.VSelect
 			this.dial_remBeg.ScrollWidth = ((long)(1999998));
 			this.dial_remBeg.TriggerEveryChange = true;
 			this.dial_remBeg.Value = 1;
-			this.dial_remBeg.ValueType = ExtraCommands.CommonControl.ValType.constant;
+			this.dial_remBeg.ValueType = ExtraCommands.ValType.constant;
 			// 
 			// coloredPanel1
 			// 
@@ -280,7 +280,7 @@ namespace ExtraCommands.CommonControl.VSelect
 			this.dial_remEnd.ScrollWidth = ((long)(1999998));
 			this.dial_remEnd.TriggerEveryChange = true;
 			this.dial_remEnd.Value = 1;
-			this.dial_remEnd.ValueType = ExtraCommands.CommonControl.ValType.constant;
+			this.dial_remEnd.ValueType = ExtraCommands.ValType.constant;
 			// 
 			// AutoName_orig
 			// 

@@ -206,7 +206,7 @@ namespace ExtraCommands.EventCmd.ConditionalBranch
             this.dial.StopUpdateWhileTextInput = false;
             this.dial.TriggerEveryChange = true;
             this.dial.Value = 1;
-            this.dial.ValueType = ExtraCommands.CommonControl.ValType.constant;
+            this.dial.ValueType = ExtraCommands.ValType.constant;
             // 
             // coloredPanel5
             // 

@@ -63,7 +63,7 @@ namespace ExtraCommands.EventCmd.ConditionalBranch
             this.dial_sum.StopUpdateWhileTextInput = false;
             this.dial_sum.TriggerEveryChange = true;
             this.dial_sum.Value = 100;
-            this.dial_sum.ValueType = ExtraCommands.CommonControl.ValType.constant;
+            this.dial_sum.ValueType = ExtraCommands.ValType.constant;
             // 
             // dial_time
             // 
@@ -83,7 +83,7 @@ namespace ExtraCommands.EventCmd.ConditionalBranch
             this.dial_time.StopUpdateWhileTextInput = false;
             this.dial_time.TriggerEveryChange = true;
             this.dial_time.Value = 1;
-            this.dial_time.ValueType = ExtraCommands.CommonControl.ValType.constant;
+            this.dial_time.ValueType = ExtraCommands.ValType.constant;
             // 
             // CB_probability
             // 

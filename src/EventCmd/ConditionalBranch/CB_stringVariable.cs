@@ -250,7 +250,7 @@ namespace ExtraCommands.EventCmd.ConditionalBranch
 			this.dial_1.StopUpdateWhileTextInput = false;
 			this.dial_1.TriggerEveryChange = true;
 			this.dial_1.Value = 1;
-			this.dial_1.ValueType = cmdcs.ValType.constant;
+			this.dial_1.ValueType = ExtraCommands.ValType.constant;
 			// 
 			// combo_opr
 			// 
@@ -290,7 +290,7 @@ namespace ExtraCommands.EventCmd.ConditionalBranch
 			this.dial_2.StopUpdateWhileTextInput = false;
 			this.dial_2.TriggerEveryChange = true;
 			this.dial_2.Value = 1;
-			this.dial_2.ValueType = cmdcs.ValType.constant;
+			this.dial_2.ValueType = ExtraCommands.ValType.constant;
 			// 
 			// textBox
 			// 

@@ -117,7 +117,7 @@ namespace ExtraCommands.EventCmd.ConditionalBranch
             this.dial.StopUpdateWhileTextInput = false;
             this.dial.TriggerEveryChange = true;
             this.dial.Value = 1;
-            this.dial.ValueType = ExtraCommands.CommonControl.NumericUpDownDial.ValType.constant;
+            this.dial.ValueType = ExtraCommands.ValType.constant;
             // 
             // label1
             // 
@@ -222,7 +222,7 @@ namespace ExtraCommands.EventCmd.ConditionalBranch
             this.dial_expr.StopUpdateWhileTextInput = false;
             this.dial_expr.TriggerEveryChange = true;
             this.dial_expr.Value = 1;
-            this.dial_expr.ValueType = ExtraCommands.CommonControl.NumericUpDownDial.ValType.constant;
+            this.dial_expr.ValueType = ExtraCommands.ValType.constant;
             // 
             // coloredPanel3
             // 

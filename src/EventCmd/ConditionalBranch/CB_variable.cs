@@ -246,7 +246,7 @@ namespace ExtraCommands.EventCmd.ConditionalBranch
             this.dial_R.StopUpdateWhileTextInput = false;
             this.dial_R.TriggerEveryChange = true;
             this.dial_R.Value = 0;
-            this.dial_R.ValueType = ExtraCommands.CommonControl.ValType.constant;
+            this.dial_R.ValueType = ExtraCommands.ValType.constant;
             // 
             // coloredPanel5
             // 
@@ -363,7 +363,7 @@ namespace ExtraCommands.EventCmd.ConditionalBranch
             this.dial_L.StopUpdateWhileTextInput = false;
             this.dial_L.TriggerEveryChange = true;
             this.dial_L.Value = 1;
-            this.dial_L.ValueType = ExtraCommands.CommonControl.ValType.constant;
+            this.dial_L.ValueType = ExtraCommands.ValType.constant;
             // 
             // CB_variable
             // 

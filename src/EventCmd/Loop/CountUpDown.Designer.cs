@@ -103,7 +103,7 @@ namespace ExtraCommands.EventCmd.Loop
             this.dial_targetValue.StopUpdateWhileTextInput = false;
             this.dial_targetValue.TriggerEveryChange = true;
             this.dial_targetValue.Value = 0;
-            this.dial_targetValue.ValueType = cmdcs.ValType.constant;
+            this.dial_targetValue.ValueType = ExtraCommands.ValType.constant;
             // 
             // vSelect_targetValue
             // 
@@ -157,7 +157,7 @@ namespace ExtraCommands.EventCmd.Loop
             this.dial_initialValue.StopUpdateWhileTextInput = false;
             this.dial_initialValue.TriggerEveryChange = true;
             this.dial_initialValue.Value = 0;
-            this.dial_initialValue.ValueType = cmdcs.ValType.constant;
+            this.dial_initialValue.ValueType = ExtraCommands.ValType.constant;
             // 
             // vSelect_initialValue
             // 

@@ -145,7 +145,7 @@ namespace ExtraCommands.EventCmd.Loop
             this.dial_output.StopUpdateWhileTextInput = false;
             this.dial_output.TriggerEveryChange = true;
             this.dial_output.Value = 1;
-            this.dial_output.ValueType = ExtraCommands.CommonControl.ValType.constant;
+            this.dial_output.ValueType = ExtraCommands.ValType.constant;
             // 
             // vSelectButton1
             // 

@@ -146,7 +146,7 @@ namespace ExtraCommands.EventCmd.Loop
             this.dial_b.StopUpdateWhileTextInput = false;
             this.dial_b.TriggerEveryChange = true;
             this.dial_b.Value = 1;
-            this.dial_b.ValueType = cmdcs.ValType.constant;
+            this.dial_b.ValueType = ExtraCommands.ValType.constant;
             // 
             // vSelect_b
             // 
@@ -200,7 +200,7 @@ namespace ExtraCommands.EventCmd.Loop
             this.dial_a.StopUpdateWhileTextInput = false;
             this.dial_a.TriggerEveryChange = true;
             this.dial_a.Value = 1;
-            this.dial_a.ValueType = cmdcs.ValType.constant;
+            this.dial_a.ValueType = ExtraCommands.ValType.constant;
             // 
             // vSelect_a
             // 

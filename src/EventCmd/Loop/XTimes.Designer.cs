@@ -72,7 +72,7 @@ namespace ExtraCommands.EventCmd.Loop
             this.dial_times.StopUpdateWhileTextInput = false;
             this.dial_times.TriggerEveryChange = true;
             this.dial_times.Value = 1;
-            this.dial_times.ValueType = cmdcs.ValType.constant;
+            this.dial_times.ValueType = ExtraCommands.ValType.constant;
             // 
             // vSelectButton1
             // 

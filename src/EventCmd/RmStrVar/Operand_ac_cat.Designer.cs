@@ -310,7 +310,7 @@ namespace ExtraCommands.EventCmd.RmStrVar
             this.dial_v3_var.StopUpdateWhileTextInput = false;
             this.dial_v3_var.TriggerEveryChange = true;
             this.dial_v3_var.Value = 1;
-            this.dial_v3_var.ValueType = ExtraCommands.EventCmd.RmStrVar.ValType.variable;
+            this.dial_v3_var.ValueType = ExtraCommands.ValType.variable;
             // 
             // panel_v2_var
             // 
@@ -402,7 +402,7 @@ namespace ExtraCommands.EventCmd.RmStrVar
             this.dial_v2_var.StopUpdateWhileTextInput = false;
             this.dial_v2_var.TriggerEveryChange = true;
             this.dial_v2_var.Value = 1;
-            this.dial_v2_var.ValueType = ExtraCommands.EventCmd.RmStrVar.ValType.variable;
+            this.dial_v2_var.ValueType = ExtraCommands.ValType.variable;
             // 
             // panel_v3
             // 
@@ -720,7 +720,7 @@ namespace ExtraCommands.EventCmd.RmStrVar
             this.dial_v1_var.StopUpdateWhileTextInput = false;
             this.dial_v1_var.TriggerEveryChange = true;
             this.dial_v1_var.Value = 1;
-            this.dial_v1_var.ValueType = ExtraCommands.EventCmd.RmStrVar.ValType.variable;
+            this.dial_v1_var.ValueType = ExtraCommands.ValType.variable;
             // 
             // Operand_ac_cat
             // 

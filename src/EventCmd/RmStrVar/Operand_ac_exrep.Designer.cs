@@ -144,7 +144,7 @@ namespace ExtraCommands.EventCmd.RmStrVar {
 			this.dial_r_vid.StopUpdateWhileTextInput = false;
 			this.dial_r_vid.TriggerEveryChange = true;
 			this.dial_r_vid.Value = 1;
-			this.dial_r_vid.ValueType = ExtraCommands.CommonControl.ValType.constant;
+			this.dial_r_vid.ValueType = ExtraCommands.ValType.constant;
 			// 
 			// label6
 			// 
@@ -185,7 +185,7 @@ namespace ExtraCommands.EventCmd.RmStrVar {
 			this.dial_r_s.StopUpdateWhileTextInput = false;
 			this.dial_r_s.TriggerEveryChange = true;
 			this.dial_r_s.Value = 1;
-			this.dial_r_s.ValueType = ExtraCommands.CommonControl.ValType.constant;
+			this.dial_r_s.ValueType = ExtraCommands.ValType.constant;
 			// 
 			// label5
 			// 
@@ -226,7 +226,7 @@ namespace ExtraCommands.EventCmd.RmStrVar {
 			this.dial_s_vid.StopUpdateWhileTextInput = false;
 			this.dial_s_vid.TriggerEveryChange = true;
 			this.dial_s_vid.Value = 1;
-			this.dial_s_vid.ValueType = ExtraCommands.CommonControl.ValType.constant;
+			this.dial_s_vid.ValueType = ExtraCommands.ValType.constant;
 			// 
 			// label4
 			// 
@@ -267,7 +267,7 @@ namespace ExtraCommands.EventCmd.RmStrVar {
 			this.dial_s_s.StopUpdateWhileTextInput = false;
 			this.dial_s_s.TriggerEveryChange = true;
 			this.dial_s_s.Value = 1;
-			this.dial_s_s.ValueType = ExtraCommands.CommonControl.ValType.constant;
+			this.dial_s_s.ValueType = ExtraCommands.ValType.constant;
 			// 
 			// label3
 			// 
@@ -308,7 +308,7 @@ namespace ExtraCommands.EventCmd.RmStrVar {
 			this.dial_b_vid.StopUpdateWhileTextInput = false;
 			this.dial_b_vid.TriggerEveryChange = true;
 			this.dial_b_vid.Value = 1;
-			this.dial_b_vid.ValueType = ExtraCommands.CommonControl.ValType.constant;
+			this.dial_b_vid.ValueType = ExtraCommands.ValType.constant;
 			// 
 			// label2
 			// 
@@ -349,7 +349,7 @@ namespace ExtraCommands.EventCmd.RmStrVar {
 			this.dial_b_s.StopUpdateWhileTextInput = false;
 			this.dial_b_s.TriggerEveryChange = true;
 			this.dial_b_s.Value = 1;
-			this.dial_b_s.ValueType = ExtraCommands.CommonControl.ValType.constant;
+			this.dial_b_s.ValueType = ExtraCommands.ValType.constant;
 			// 
 			// label1
 			// 

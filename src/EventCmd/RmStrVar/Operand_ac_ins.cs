@@ -191,7 +191,7 @@ namespace ExtraCommands.EventCmd.RmStrVar {
             this.dial_base_variableID.StopUpdateWhileTextInput = false;
             this.dial_base_variableID.TriggerEveryChange = true;
             this.dial_base_variableID.Value = 1;
-            this.dial_base_variableID.ValueType = ExtraCommands.CommonControl.ValType.constant;
+            this.dial_base_variableID.ValueType = ExtraCommands.ValType.constant;
             // 
             // coloredPanel7
             // 
@@ -244,7 +244,7 @@ namespace ExtraCommands.EventCmd.RmStrVar {
             this.dial_base_variable.StopUpdateWhileTextInput = false;
             this.dial_base_variable.TriggerEveryChange = true;
             this.dial_base_variable.Value = 1;
-            this.dial_base_variable.ValueType = ExtraCommands.CommonControl.ValType.constant;
+            this.dial_base_variable.ValueType = ExtraCommands.ValType.constant;
             // 
             // coloredPanel6
             // 
@@ -381,7 +381,7 @@ namespace ExtraCommands.EventCmd.RmStrVar {
             this.dial_ins_variableID.StopUpdateWhileTextInput = false;
             this.dial_ins_variableID.TriggerEveryChange = true;
             this.dial_ins_variableID.Value = 1;
-            this.dial_ins_variableID.ValueType = ExtraCommands.CommonControl.ValType.constant;
+            this.dial_ins_variableID.ValueType = ExtraCommands.ValType.constant;
             // 
             // coloredPanel13
             // 
@@ -434,7 +434,7 @@ namespace ExtraCommands.EventCmd.RmStrVar {
             this.dial_ins_variable.StopUpdateWhileTextInput = false;
             this.dial_ins_variable.TriggerEveryChange = true;
             this.dial_ins_variable.Value = 1;
-            this.dial_ins_variable.ValueType = ExtraCommands.CommonControl.ValType.constant;
+            this.dial_ins_variable.ValueType = ExtraCommands.ValType.constant;
             // 
             // coloredPanel14
             // 
@@ -507,7 +507,7 @@ namespace ExtraCommands.EventCmd.RmStrVar {
             this.dial_pos.StopUpdateWhileTextInput = false;
             this.dial_pos.TriggerEveryChange = true;
             this.dial_pos.Value = 0;
-            this.dial_pos.ValueType = ExtraCommands.CommonControl.ValType.constant;
+            this.dial_pos.ValueType = ExtraCommands.ValType.constant;
             // 
             // coloredPanel11
             // 

@@ -213,7 +213,7 @@ namespace ExtraCommands.EventCmd.RmStrVar
             this.dial_elm_vid.StopUpdateWhileTextInput = false;
             this.dial_elm_vid.TriggerEveryChange = true;
             this.dial_elm_vid.Value = 1;
-            this.dial_elm_vid.ValueType = ExtraCommands.RmStrVar.ValType.constant;
+            this.dial_elm_vid.ValueType = ExtraCommands.ValType.constant;
             // 
             // coloredPanel11
             // 
@@ -266,7 +266,7 @@ namespace ExtraCommands.EventCmd.RmStrVar
             this.dial_elm_const.StopUpdateWhileTextInput = false;
             this.dial_elm_const.TriggerEveryChange = true;
             this.dial_elm_const.Value = 1;
-            this.dial_elm_const.ValueType = ExtraCommands.RmStrVar.ValType.constant;
+            this.dial_elm_const.ValueType = ExtraCommands.ValType.constant;
             // 
             // groupBoxEx5
             // 
@@ -397,7 +397,7 @@ namespace ExtraCommands.EventCmd.RmStrVar
             this.dial_len.StopUpdateWhileTextInput = false;
             this.dial_len.TriggerEveryChange = true;
             this.dial_len.Value = 1;
-            this.dial_len.ValueType = ExtraCommands.RmStrVar.ValType.constant;
+            this.dial_len.ValueType = ExtraCommands.ValType.constant;
             // 
             // coloredPanel1
             // 
@@ -573,7 +573,7 @@ namespace ExtraCommands.EventCmd.RmStrVar
             this.dial_delimiter_variableID.StopUpdateWhileTextInput = false;
             this.dial_delimiter_variableID.TriggerEveryChange = true;
             this.dial_delimiter_variableID.Value = 1;
-            this.dial_delimiter_variableID.ValueType = ExtraCommands.RmStrVar.ValType.constant;
+            this.dial_delimiter_variableID.ValueType = ExtraCommands.ValType.constant;
             // 
             // coloredPanel7
             // 
@@ -626,7 +626,7 @@ namespace ExtraCommands.EventCmd.RmStrVar
             this.dial_delimiter_variable.StopUpdateWhileTextInput = false;
             this.dial_delimiter_variable.TriggerEveryChange = true;
             this.dial_delimiter_variable.Value = 1;
-            this.dial_delimiter_variable.ValueType = ExtraCommands.RmStrVar.ValType.constant;
+            this.dial_delimiter_variable.ValueType = ExtraCommands.ValType.constant;
             // 
             // coloredPanel6
             // 

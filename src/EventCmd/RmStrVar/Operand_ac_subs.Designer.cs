@@ -121,7 +121,7 @@ namespace ExtraCommands.EventCmd.RmStrVar
             this.dial_len.StopUpdateWhileTextInput = false;
             this.dial_len.TriggerEveryChange = true;
             this.dial_len.Value = 1;
-            this.dial_len.ValueType = ExtraCommands.EventCmd.RmStrVar.ValType.constant;
+            this.dial_len.ValueType = ExtraCommands.ValType.constant;
             // 
             // coloredPanel1
             // 
@@ -303,7 +303,7 @@ namespace ExtraCommands.EventCmd.RmStrVar
             this.dial_base_variableID.StopUpdateWhileTextInput = false;
             this.dial_base_variableID.TriggerEveryChange = true;
             this.dial_base_variableID.Value = 1;
-            this.dial_base_variableID.ValueType = ExtraCommands.EventCmd.RmStrVar.ValType.constant;
+            this.dial_base_variableID.ValueType = ExtraCommands.ValType.constant;
             // 
             // coloredPanel7
             // 
@@ -356,7 +356,7 @@ namespace ExtraCommands.EventCmd.RmStrVar
             this.dial_base_variable.StopUpdateWhileTextInput = false;
             this.dial_base_variable.TriggerEveryChange = true;
             this.dial_base_variable.Value = 1;
-            this.dial_base_variable.ValueType = ExtraCommands.EventCmd.RmStrVar.ValType.constant;
+            this.dial_base_variable.ValueType = ExtraCommands.ValType.constant;
             // 
             // coloredPanel6
             // 
@@ -429,7 +429,7 @@ namespace ExtraCommands.EventCmd.RmStrVar
             this.dial_pos.StopUpdateWhileTextInput = false;
             this.dial_pos.TriggerEveryChange = true;
             this.dial_pos.Value = 0;
-            this.dial_pos.ValueType = ExtraCommands.EventCmd.RmStrVar.ValType.constant;
+            this.dial_pos.ValueType = ExtraCommands.ValType.constant;
             // 
             // coloredPanel11
             // 

@@ -274,7 +274,7 @@ namespace ExtraCommands.EventCmd.RmStrVar
             this.dial_searchVariableID.StopUpdateWhileTextInput = false;
             this.dial_searchVariableID.TriggerEveryChange = true;
             this.dial_searchVariableID.Value = 1;
-            this.dial_searchVariableID.ValueType = ExtraCommands.EventCmd.RmStrVar.ValType.variable;
+            this.dial_searchVariableID.ValueType = ExtraCommands.ValType.variable;
             // 
             // vSelectButton2
             // 
@@ -327,7 +327,7 @@ namespace ExtraCommands.EventCmd.RmStrVar
             this.dial_searchVariable.StopUpdateWhileTextInput = false;
             this.dial_searchVariable.TriggerEveryChange = true;
             this.dial_searchVariable.Value = 1;
-            this.dial_searchVariable.ValueType = ExtraCommands.EventCmd.RmStrVar.ValType.variable;
+            this.dial_searchVariable.ValueType = ExtraCommands.ValType.variable;
             // 
             // vSelectButton3
             // 
@@ -439,7 +439,7 @@ namespace ExtraCommands.EventCmd.RmStrVar
             this.dial_resultVariable.StopUpdateWhileTextInput = false;
             this.dial_resultVariable.TriggerEveryChange = true;
             this.dial_resultVariable.Value = 1;
-            this.dial_resultVariable.ValueType = ExtraCommands.EventCmd.RmStrVar.ValType.variable;
+            this.dial_resultVariable.ValueType = ExtraCommands.ValType.variable;
             // 
             // vSelect_resultVariable
             // 
@@ -492,7 +492,7 @@ namespace ExtraCommands.EventCmd.RmStrVar
             this.dial_resultConstant.StopUpdateWhileTextInput = false;
             this.dial_resultConstant.TriggerEveryChange = true;
             this.dial_resultConstant.Value = 1;
-            this.dial_resultConstant.ValueType = ExtraCommands.EventCmd.RmStrVar.ValType.variable;
+            this.dial_resultConstant.ValueType = ExtraCommands.ValType.variable;
             // 
             // vSelect_resultConstant
             // 
@@ -568,7 +568,7 @@ namespace ExtraCommands.EventCmd.RmStrVar
             this.dial_beg.StopUpdateWhileTextInput = false;
             this.dial_beg.TriggerEveryChange = true;
             this.dial_beg.Value = 1;
-            this.dial_beg.ValueType = ExtraCommands.EventCmd.RmStrVar.ValType.variable;
+            this.dial_beg.ValueType = ExtraCommands.ValType.variable;
             // 
             // vSelect_beg
             // 

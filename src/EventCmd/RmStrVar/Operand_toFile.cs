@@ -625,7 +625,7 @@ namespace ExtraCommands.EventCmd.RmStrVar
             this.dial_vid.StopUpdateWhileTextInput = false;
             this.dial_vid.TriggerEveryChange = true;
             this.dial_vid.Value = 1;
-            this.dial_vid.ValueType = ExtraCommands.EventCmd.RmStrVar.ValType.constant;
+            this.dial_vid.ValueType = ExtraCommands.ValType.constant;
             // 
             // coloredPanel2
             // 
@@ -678,7 +678,7 @@ namespace ExtraCommands.EventCmd.RmStrVar
             this.dial_v.StopUpdateWhileTextInput = false;
             this.dial_v.TriggerEveryChange = true;
             this.dial_v.Value = 1;
-            this.dial_v.ValueType = ExtraCommands.EventCmd.RmStrVar.ValType.constant;
+            this.dial_v.ValueType = ExtraCommands.ValType.constant;
             // 
             // coloredPanel1
             // 

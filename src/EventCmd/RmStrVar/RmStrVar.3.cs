@@ -162,7 +162,7 @@ namespace ExtraCommands.EventCmd.RmStrVar {
 			this.dial_target_cb2.StopUpdateWhileTextInput = false;
 			this.dial_target_cb2.TriggerEveryChange = true;
 			this.dial_target_cb2.Value = 1;
-			this.dial_target_cb2.ValueType = cmdcs.ValType.variable;
+			this.dial_target_cb2.ValueType = ExtraCommands.ValType.variable;
 			// 
 			// button_target_cb1
 			// 
@@ -190,7 +190,7 @@ namespace ExtraCommands.EventCmd.RmStrVar {
 			this.dial_target_cb1.StopUpdateWhileTextInput = false;
 			this.dial_target_cb1.TriggerEveryChange = true;
 			this.dial_target_cb1.Value = 1;
-			this.dial_target_cb1.ValueType = cmdcs.ValType.variable;
+			this.dial_target_cb1.ValueType = ExtraCommands.ValType.variable;
 			// 
 			// panel_target_vs
 			// 
@@ -231,7 +231,7 @@ namespace ExtraCommands.EventCmd.RmStrVar {
 			this.dial_target_vs.StopUpdateWhileTextInput = false;
 			this.dial_target_vs.TriggerEveryChange = true;
 			this.dial_target_vs.Value = 1;
-			this.dial_target_vs.ValueType = cmdcs.ValType.variable;
+			this.dial_target_vs.ValueType = ExtraCommands.ValType.variable;
 			// 
 			// panel_target_vb
 			// 
@@ -280,7 +280,7 @@ namespace ExtraCommands.EventCmd.RmStrVar {
 			this.dial_target_vb2.StopUpdateWhileTextInput = false;
 			this.dial_target_vb2.TriggerEveryChange = true;
 			this.dial_target_vb2.Value = 1;
-			this.dial_target_vb2.ValueType = cmdcs.ValType.variable;
+			this.dial_target_vb2.ValueType = ExtraCommands.ValType.variable;
 			// 
 			// button_target_vb1
 			// 
@@ -308,7 +308,7 @@ namespace ExtraCommands.EventCmd.RmStrVar {
 			this.dial_target_vb1.StopUpdateWhileTextInput = false;
 			this.dial_target_vb1.TriggerEveryChange = true;
 			this.dial_target_vb1.Value = 1;
-			this.dial_target_vb1.ValueType = cmdcs.ValType.variable;
+			this.dial_target_vb1.ValueType = ExtraCommands.ValType.variable;
 			// 
 			// panel_op_ac_base
 			// 
@@ -495,7 +495,7 @@ namespace ExtraCommands.EventCmd.RmStrVar {
 			this.dial_target_cs.StopUpdateWhileTextInput = false;
 			this.dial_target_cs.TriggerEveryChange = true;
 			this.dial_target_cs.Value = 1;
-			this.dial_target_cs.ValueType = cmdcs.ValType.variable;
+			this.dial_target_cs.ValueType = ExtraCommands.ValType.variable;
 			// 
 			// button_target_cs
 			// 

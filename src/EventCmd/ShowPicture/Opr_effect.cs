@@ -436,7 +436,7 @@ namespace ExtraCommands.EventCmd.ShowPicture
 			this.dial_rotate.StopUpdateWhileTextInput = false;
 			this.dial_rotate.TriggerEveryChange = true;
 			this.dial_rotate.Value = 0;
-			this.dial_rotate.ValueType = ExtraCommands.EventCmd.ValType.constant;
+			this.dial_rotate.ValueType = ExtraCommands.ValType.constant;
 			// 
 			// coloredPanel5
 			// 
@@ -505,7 +505,7 @@ namespace ExtraCommands.EventCmd.ShowPicture
 			this.dial_angle_b.StopUpdateWhileTextInput = false;
 			this.dial_angle_b.TriggerEveryChange = true;
 			this.dial_angle_b.Value = 0;
-			this.dial_angle_b.ValueType = ExtraCommands.EventCmd.ValType.constant;
+			this.dial_angle_b.ValueType = ExtraCommands.ValType.constant;
 			// 
 			// coloredPanel9
 			// 
@@ -617,7 +617,7 @@ namespace ExtraCommands.EventCmd.ShowPicture
 			this.dial_angle_a.StopUpdateWhileTextInput = false;
 			this.dial_angle_a.TriggerEveryChange = true;
 			this.dial_angle_a.Value = 0;
-			this.dial_angle_a.ValueType = ExtraCommands.EventCmd.ValType.constant;
+			this.dial_angle_a.ValueType = ExtraCommands.ValType.constant;
 			// 
 			// coloredPanel8
 			// 
@@ -742,7 +742,7 @@ namespace ExtraCommands.EventCmd.ShowPicture
 			this.dial_wave.StopUpdateWhileTextInput = false;
 			this.dial_wave.TriggerEveryChange = true;
 			this.dial_wave.Value = 0;
-			this.dial_wave.ValueType = ExtraCommands.EventCmd.ValType.constant;
+			this.dial_wave.ValueType = ExtraCommands.ValType.constant;
 			// 
 			// Opr_effect
 			// 

@@ -167,7 +167,7 @@ namespace ExtraCommands.EventCmd.ShowPicture
             this.dial_vid.StopUpdateWhileTextInput = false;
             this.dial_vid.TriggerEveryChange = true;
             this.dial_vid.Value = 1;
-            this.dial_vid.ValueType = ExtraCommands.CommonControl.ValType.constant;
+            this.dial_vid.ValueType = ExtraCommands.ValType.constant;
             // 
             // coloredPanel52
             // 
@@ -221,7 +221,7 @@ namespace ExtraCommands.EventCmd.ShowPicture
             this.dial_v.StopUpdateWhileTextInput = false;
             this.dial_v.TriggerEveryChange = true;
             this.dial_v.Value = 1;
-            this.dial_v.ValueType = ExtraCommands.CommonControl.ValType.constant;
+            this.dial_v.ValueType = ExtraCommands.ValType.constant;
             // 
             // groupBoxEx2
             // 
@@ -319,7 +319,7 @@ namespace ExtraCommands.EventCmd.ShowPicture
             this.dial_repl_var.StopUpdateWhileTextInput = false;
             this.dial_repl_var.TriggerEveryChange = true;
             this.dial_repl_var.Value = 1;
-            this.dial_repl_var.ValueType = ExtraCommands.CommonControl.ValType.constant;
+            this.dial_repl_var.ValueType = ExtraCommands.ValType.constant;
             // 
             // group_repl_digit
             // 
@@ -350,7 +350,7 @@ namespace ExtraCommands.EventCmd.ShowPicture
             this.dial_repl_digit.StopUpdateWhileTextInput = false;
             this.dial_repl_digit.TriggerEveryChange = true;
             this.dial_repl_digit.Value = 1;
-            this.dial_repl_digit.ValueType = ExtraCommands.CommonControl.ValType.constant;
+            this.dial_repl_digit.ValueType = ExtraCommands.ValType.constant;
             // 
             // Opr_image
             // 
