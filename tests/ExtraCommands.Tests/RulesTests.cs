@@ -1,0 +1,53 @@
+using ExtraCommands.CommonControl;
+using Xunit;
+
+namespace ExtraCommands.Tests
+{
+	public class RulesTests
+	{
+		[Fact]
+		public void BitDivTakesInclusiveFieldsAlsoOfNegatives()
+		{
+			Assert.Equal(1, CommonClass.BitDiv(17, 0, 3));
+			Assert.Equal(1, CommonClass.BitDiv(17, 4, 7));
+			Assert.Equal(0xF, (-1).BitDiv(12, 15));
+			Assert.Equal(-1, CommonClass.BitDiv(-1, 0, 31));
+		}
+
+		[Fact]
+		public void SubstrByByteCutsShiftJisBytesFromTheFront()
+		{
+			string text = "あいabc";
+			Assert.Equal("あい", CommonClass.SubstrByByte(ref text, 4));
+			Assert.Equal("abc", text);
+		}
+
+		[Fact]
+		public void GetFirstBERToIntReadsSevenBitsAByte()
+		{
+			int length = 0;
+			Assert.Equal(300, CommonClass.GetFirstBERToInt(new byte[] { 9, 0x82, 0x2C }, 1, ref length));
+			Assert.Equal(2, length);
+		}
+
+		[Fact]
+		public void ColoredPanelsActAsOneRadioGroup()
+		{
+			using var parent = new System.Windows.Forms.Panel();
+			var a = new ColoredPanel { Button = true };
+			var b = new ColoredPanel { Button = true };
+			var ra = new System.Windows.Forms.RadioButton();
+			var rb = new System.Windows.Forms.RadioButton();
+			a.Controls.Add(ra); a.ChainedRadioButton = ra;
+			b.Controls.Add(rb); b.ChainedRadioButton = rb;
+			parent.Controls.Add(a); parent.Controls.Add(b);
+			ra.Checked = true;
+			rb.Checked = true;
+			Assert.False(ra.Checked);
+			Assert.False(a.Checked);
+			Assert.True(b.Checked);
+			Assert.Equal(b.Color_Select, b.BackColor);
+			Assert.Equal(a.InitialColor, a.BackColor);
+		}
+	}
+}
