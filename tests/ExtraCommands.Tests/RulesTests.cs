@@ -31,6 +31,24 @@ namespace ExtraCommands.Tests
 		}
 
 		[Fact]
+		public void IniKeepsValuesByCaseInsensitiveKeysAndDeletes()
+		{
+			string file = System.IO.Path.GetTempFileName();
+			CommonClass.WritePrivateProfileString("Main", "Zoom", "2", file);
+			CommonClass.WritePrivateProfileString("Other", "x", "a", file);
+			CommonClass.WritePrivateProfileString("main", "zoom", "3", file);
+			Assert.Equal(3u, CommonClass.GetPrivateProfileInt("MAIN", "ZOOM", 1, file));
+			var sb = new System.Text.StringBuilder(16);
+			CommonClass.GetPrivateProfileString("Other", "y", "none", sb, 16, file);
+			Assert.Equal("none", sb.ToString());
+			CommonClass.WritePrivateProfileString("Main", null, null, file);
+			Assert.Equal(7u, CommonClass.GetPrivateProfileInt("Main", "zoom", 7, file));
+			CommonClass.GetPrivateProfileString("Other", "x", "", sb, 16, file);
+			Assert.Equal("a", sb.ToString());
+			System.IO.File.Delete(file);
+		}
+
+		[Fact]
 		public void ColoredPanelsActAsOneRadioGroup()
 		{
 			using var parent = new System.Windows.Forms.Panel();
