@@ -18,6 +18,11 @@ namespace ExtraCommands.Tests
 		public HostForm Form { get; }
 		public List<EventCommand> List { get; }
 		public string GameFolder { get; }
+		/// <summary>The texts of the modal forms (message boxes) that were closed unanswered.</summary>
+		public List<string> Messages { get; } = new List<string>();
+		/// <summary>Answers a modal form the dialog opens (a picker, a question); false leaves it to be closed.</summary>
+		public Func<Form, bool> OnModal { get; set; }
+		readonly Timer timer = new Timer { Interval = 50 };
 
 		/// <param name="lines">the command list in the host's line form; none for a new command</param>
 		public Host(int code, params string[] lines)
@@ -29,6 +34,17 @@ namespace ExtraCommands.Tests
 			Form = new HostForm(Program.FindDialog(Program.LoadPlugin(), code), List);
 			Form.Show();
 			Application.DoEvents();
+			timer.Tick += (o, e) =>
+			{
+				foreach (var f in Application.OpenForms.Cast<Form>().Where(f => f != Form && f.Modal && f.Visible).ToList())
+				{
+					if (OnModal?.Invoke(f) == true) continue;
+					var text = f.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic);
+					Messages.Add((string)text?.GetValue(f) ?? f.Text);
+					f.Close();
+				}
+			};
+			timer.Start();
 		}
 
 		/// <summary>A control of the dialog by its field name.</summary>
@@ -54,6 +70,7 @@ namespace ExtraCommands.Tests
 
 		public void Dispose()
 		{
+			timer.Dispose();
 			if (!Form.IsDisposed) Form.Dispose();
 			try { Directory.Delete(GameFolder, true); } catch (IOException) { }
 		}
