@@ -4,6 +4,8 @@ using System.Linq;
 
 namespace cmdcs.Na
 {
+	// A namespace exists for the plug-in only when it holds a type.
+	internal static class Placeholder { }
 }
 
 namespace cmdcs.Rm2k3

@@ -2,12 +2,11 @@ using ExtraCommands.CommonControl;
 using ExtraCommands.Properties;
 using System.Windows.Forms;
 
-using cmdcs = cmdcs.EventHandle;
 using static ExtraCommands.EventCmd.Functions;
 
 namespace ExtraCommands.EventCmd.ConditionalBranch
 {
-    public partial class CB_switch : ConditionalBranch.CBcontrol
+    public partial class CB_switch : CBcontrol
     {
         public CB_switch(cmdcs.EventCommand evc)
         {

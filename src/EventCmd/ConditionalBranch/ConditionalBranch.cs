@@ -555,16 +555,5 @@ namespace ExtraCommands.EventCmd.ConditionalBranch
         private List<EventCommand> branch_false = new List<EventCommand>();
         private int showingControlIndex;
         private bool elseIsolationCheck = true;//elseブロック隔離チェック
-
-        /// <summary>
-        /// Base type for each condition page. GetValue receives 1 when an else part is wanted and 0
-        /// otherwise.
-        /// </summary>
-        public class CBcontrol : UserControl
-        {
-            public OnGetValue GetValue;
-
-            public delegate EventCommand OnGetValue(int ElseEnabled);
-        }
     }
 }
