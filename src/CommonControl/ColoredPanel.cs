@@ -22,8 +22,8 @@ namespace ExtraCommands.CommonControl
 		public Color Color_Select { get; set; } = Color.FromArgb(210, 230, 245);
 		/// <summary>非選択時の背景色</summary>
 		public Color InitialColor { get; set; } = SystemColors.Control;
-		/// <summary>文字色</summary>
-		public Color ForceColor { get => ForeColor; set => ForeColor = value; }
+		/// <summary>デザイナーが書く色 (CB_other は選択時の背景色と同じ色を書くので, 文字色ではない)</summary>
+		public Color ForceColor { get; set; }
 		/// <summary>非選択時も中のコントロールを有効にしておく</summary>
 		public bool EnableControlsAlways { get; set; }
 
