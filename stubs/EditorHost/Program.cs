@@ -45,6 +45,9 @@ namespace EditorHost
 		public static void OpenProject(string folder)
 		{
 			Project.Path = Path.GetFullPath(folder).TrimEnd(Path.DirectorySeparatorChar) + Path.DirectorySeparatorChar;
+			// The editor holds the variable and switch names of the game's database.
+			Project.Variable.Reset(ExtraCommands.CommonClass.GetDatabaseList(0x18, 0x01).Select((name, i) => (i + 1, name)));
+			Project.Switch.Reset(ExtraCommands.CommonClass.GetDatabaseList(0x17, 0x01).Select((name, i) => (i + 1, name)));
 		}
 
 		/// <summary>Loads the plug-in from the host's folder, as the editor does.</summary>
