@@ -1,4 +1,6 @@
 using System;
+using System.Linq;
+using System.Windows.Forms;
 using ExtraCommands.EventCmd.ConditionalBranch;
 using Xunit;
 
@@ -6,6 +8,113 @@ namespace ExtraCommands.Tests
 {
 	public class ConditionalBranchTests
 	{
+		const string End = "10\t1\t\t\n22011\t0\t\t\n";
+
+		// v[5] >= 3 with an else body, a nested branch in the true body
+		static readonly string[] Nested = {
+			"12010\t0\t1,5,0,3,1,1\t", "10110\t1\t\tA", "12010\t1\t0,2,0,0,0,0\t", "10110\t2\t\tB", "10\t2\t\t", "22011\t1\t\t",
+			"10\t1\t\t", "22010\t0\t\t", "10110\t1\t\tC", "10\t1\t\t", "22011\t0\t\t" };
+
+		static string Expr(string expr) => string.Join(",", CB_expression.StringToArgs(expr));
+
+		[Fact]
+		public void NewBranchWritesHeadTerminatorAndEndAndTheElsePartWhenChecked()
+		{
+			using (var host = new Host(12010))
+				Assert.Equal("12010\t0\t1,1,0,0,0,0\t\n" + End, host.Ok());
+			using (var host = new Host(12010))
+			{
+				host.Get<CheckBox>("check_else").Checked = true;
+				Assert.Equal("12010\t0\t1,1,0,0,0,1\t\n10\t1\t\t\n22010\t0\t\t\n" + End, host.Ok());
+			}
+		}
+
+		[Fact]
+		public void ExistingBranchKeepsBothBodiesAndNestedBranches()
+		{
+			using var host = new Host(12010, Nested);
+			Assert.True(host.Get<CheckBox>("check_else").Checked);
+			Assert.Equal(string.Join("\n", Nested) + "\n", host.Ok());
+		}
+
+		[Fact]
+		public void UncheckingElseOverABodyAsksAndKeepsItIsolatedAfterAComment()
+		{
+			using var host = new Host(12010, Nested);
+			host.Get<CheckBox>("check_else").Checked = false;
+			Assert.Null(host.Ok());   // the question closed without OK: the dialog stays open
+			Assert.Single(host.Messages);
+			host.OnModal = f =>
+			{
+				((ConfirmEraseElse)f).check_isolate.Checked = true;
+				Host.Get<Button>(f, "button_ok").PerformClick();
+				return true;
+			};
+			Assert.Equal("12010\t0\t1,5,0,3,1,0\t\n" + string.Join("\n", Nested, 1, 5) + "\n10\t1\t\t\n22011\t0\t\t\n"
+				+ "12410\t0\t\t" + host.Get<Label>("label_iso").Text + "\n12010\t0\t16,0,0,0,0,0," + Expr("0") + "\t\n"
+				+ "10110\t1\t\tC\n" + End, host.Ok());
+		}
+
+		[Theory]
+		[InlineData("12010\t0\t14,5,1,7,3,0\t")]       // variable
+		[InlineData("12010\t0\t15,1,2,0,257,0\tabc")]  // string variable
+		[InlineData("12010\t0\t13,4,1,0,0,0\t")]       // switch
+		[InlineData("12010\t0\t3,500,1,0,0,0\t")]      // money
+		[InlineData("12010\t0\t10,90,1,0,0,0\t")]      // timer
+		[InlineData("12010\t0\t4,3,1,2,0,0\t")]        // item
+		[InlineData("12010\t0\t6,3,2,0,0,0\t")]        // event
+		[InlineData("12010\t0\t7,2,0,0,0,0\t")]        // vehicle
+		[InlineData("12010\t0\t16,0,0,0,0,0,17313851,1308754177,50397709,131336\t")]  // v[1] + 2 >= max(3, v[2])
+		[InlineData("12010\t0\t11,2,0,0,0,0\t")]       // other
+		public void EachPageReopensItsHeadAndWritesItBack(string head)
+		{
+			using var host = new Host(12010, head, "10\t1\t\t", "22011\t0\t\t");
+			Assert.Equal(head + "\n" + End, host.Ok());
+		}
+
+		[Fact]
+		public void PagesThatOnlyMakeNewHeads()
+		{
+			using (var host = new Host(12010))
+			{
+				host.Get<ListBox>("listBox_type").SelectedIndex = (int)CB_Index.probability;
+				Assert.Equal($"12010\t0\t16,0,0,0,0,0,{Expr("rnd(1, 100) <= 1")}\t\n" + End, host.Ok());
+			}
+			using (var host = new Host(12010))
+			{
+				host.Get<ListBox>("listBox_type").SelectedIndex = (int)CB_Index.callCommon;
+				((RadioButton)host.Form.Dialog.Controls.Find("radio_battle", true)[0]).Checked = true;
+				Assert.Equal("3019\t0\t48,13310,5,0,0\t\n10\t1\t\t\n23311\t0\t\t\n", host.Ok());
+			}
+		}
+
+		[Fact]
+		public void ActorPageListsTheDatabasesActorsAndWritesItsHead()
+		{
+			using var host = new Host(12010);
+			// A database with one actor: the page is built once it is chosen, after the file is there.
+			byte[] name = CommonClass.Encode.GetBytes("アレックス");
+			System.IO.File.WriteAllBytes(System.IO.Path.Combine(host.GameFolder, "RPG_RT.ldb"), new byte[] { 11 }
+				.Concat(CommonClass.Encode.GetBytes("LcfDataBase")).Concat(new byte[] { 0x0B, (byte)(name.Length + 5), 1, 1, 1, (byte)name.Length })
+				.Concat(name).Concat(new byte[] { 0 }).ToArray());
+			host.Get<ListBox>("listBox_type").SelectedIndex = (int)CB_Index.actor;
+			var page = host.Form.Dialog.Controls.Find("combo_type", true)[0].Parent.Parent;
+			Assert.Equal("0001:アレックス", Host.Get<ComboBox>(page, "comboBox_actor").Text);
+			Host.Get<ComboBox>(page, "combo_type").SelectedIndex = 2;
+			Host.Get<ExtraCommands.CommonControl.NumericUpDownDial>(page, "dial_level_hp").Value = 10;
+			Assert.Equal("12010\t0\t5,1,2,10,0,0\t\n" + End, host.Ok());
+		}
+
+		[Fact]
+		public void BadExpressionKeepsTheDialogOpenWithTheParsersMessage()
+		{
+			using var host = new Host(12010);
+			host.Get<ListBox>("listBox_type").SelectedIndex = (int)CB_Index.expression;
+			host.Form.Dialog.Controls.Find("textBox_expression", true)[0].Text = "v[1] + * 2";
+			Assert.Null(host.Ok());
+			Assert.Equal(new[] { "演算子の左側に値がありません : \" * \"" }, host.Messages);
+		}
+
 		[Fact]
 		public void ExpressionEncodesInPrefixOrderAndPrintsBack()
 		{
