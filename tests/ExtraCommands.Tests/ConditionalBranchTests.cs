@@ -73,8 +73,13 @@ namespace ExtraCommands.Tests
 		}
 
 		[Fact]
-		public void PagesThatOnlyMakeNewHeads()
+		public void HeadsWrittenAsExpressionsAndPagesThatOnlyMakeNewHeads()
 		{
+			using (var host = new Host(12010, "12010\t0\t2,90,0,0,0,0\t", "10\t1\t\t", "22011\t0\t\t"))
+			{
+				((ComboBox)host.Form.Dialog.Controls.Find("combo", true)[0]).SelectedIndex = 2;   // a constant time, ">"
+				Assert.Equal($"12010\t0\t16,0,0,0,0,0,{Expr("sys.timer1 > 90")}\t\n" + End, host.Ok());
+			}
 			using (var host = new Host(12010))
 			{
 				host.Get<ListBox>("listBox_type").SelectedIndex = (int)CB_Index.probability;

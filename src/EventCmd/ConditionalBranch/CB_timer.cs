@@ -78,7 +78,7 @@ namespace ExtraCommands.EventCmd.ConditionalBranch
                 var exp = string.Format("sys.timer{0} {1} {2}",
                     (radio_timer1.Checked ? 1 : 2),
                     arg_list[combo.SelectedIndex],
-                    (radio_variable.Checked ? string.Format("v[{0}]", dial.Value) : string.Format("v[v[{0}]]", dial.Value)));
+                    radio_constant.Checked ? (dial_min.Value * 60 + dial_sec.Value).ToString() : (radio_variable.Checked ? string.Format("v[{0}]", dial.Value) : string.Format("v[v[{0}]]", dial.Value)));
                 var args = new int[] { 16, 0, 0, 0, 0, ElseEnabled }.Concat(CB_expression.StringToArgs(exp)).ToArray();
                 return new EventCommand(Code.ConditionalBranch, args);
             };
