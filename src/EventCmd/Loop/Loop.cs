@@ -199,22 +199,22 @@ namespace ExtraCommands.EventCmd.Loop
             };
         }
 
-        /// <summary>
-        /// Each loop type supplies its own index description (comma-separated names) and argument
-        /// builder through these delegates.
-        /// </summary>
-        public class LoopChildControl : UserControl
-        {
-            private protected delegate string delegate_GetIndexDescription();
-            private protected delegate int[] delegate_GetArgs(int OutputIndex);
-            private protected delegate_GetIndexDescription _GetIndexDescription;
-            private protected delegate_GetArgs _GetArgs;
-
-            public string GetIndexDescription() => _GetIndexDescription();
-            public int[] GetArgs(int OutputIndex) => _GetArgs(OutputIndex);
-        }
-
         private List<LoopChildControl> ctls = new List<LoopChildControl>();
+    }
+
+    /// <summary>
+    /// Each loop type supplies its own index description (comma-separated names) and argument
+    /// builder through these delegates.
+    /// </summary>
+    public class LoopChildControl : UserControl
+    {
+        private protected delegate string delegate_GetIndexDescription();
+        private protected delegate int[] delegate_GetArgs(int OutputIndex);
+        private protected delegate_GetIndexDescription _GetIndexDescription;
+        private protected delegate_GetArgs _GetArgs;
+
+        public string GetIndexDescription() => _GetIndexDescription();
+        public int[] GetArgs(int OutputIndex) => _GetArgs(OutputIndex);
     }
 
 }
