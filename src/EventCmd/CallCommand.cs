@@ -35,7 +35,7 @@ namespace ExtraCommands.EventCmd
         private void Apply_()
         {
             List<int> args = new List<int>();
-            string strarg = radio_code_fixed.Checked ? textBox_strarg.Text : "";
+            string strarg = radio_str_fixed.Checked ? textBox_strarg.Text : "";
             int left1 = 0;
             if (radio_code_var.Checked) left1 |= 0x01;
             if (radio_code_vid.Checked) left1 |= 0x02;
