@@ -150,7 +150,7 @@ namespace ExtraCommands.CommonControl
             }
             set
             {
-                minimumValue = min_signedInt;
+                minimumValue = value;
                 numericUpDown1.Minimum = minimumValue;
                 UpdateScrollWidth();
                 UpdateCaption();
@@ -169,7 +169,7 @@ namespace ExtraCommands.CommonControl
             }
             set
             {
-                maximumValue = max_signedInt;
+                maximumValue = value;
                 numericUpDown1.Maximum = maximumValue;
                 UpdateScrollWidth();
                 UpdateCaption();

@@ -38,7 +38,7 @@ namespace ExtraCommands.EventCmd
             // A constant picture number uses a number dial, while both variable modes pick a
             // variable.
             var r = new EventHandler(
-                (o, e) => { vSelect_t.VariableType = radio_pic_c.Checked ? VSelectButton.ValType.vt_number : VSelectButton.ValType.variable; });
+                (o, e) => { vSelect_t.VariableType = radio_pic_c.Checked ? VSelectButton.ValType.none : VSelectButton.ValType.vt_number; });
             radio_pic_c.CheckedChanged += r;
             radio_pic_v.CheckedChanged += r;
             radio_pic_vid.CheckedChanged += r;
