@@ -1,3 +1,4 @@
+using System;
 using System.Windows.Forms;
 
 namespace ExtraCommands.CommonControl
@@ -27,6 +28,29 @@ namespace ExtraCommands.CommonControl
 		public void SetChainedDial(NumericUpDownDial dial)
 		{
 			chainedDial = dial;
+		}
+
+		/// <summary>
+		/// VariableType の一覧を選択ダイアログで開き, OK で選んだ番号を自分と連鎖ダイヤルに書き込む
+		/// (変数で番号を指定する種類は数値変数の一覧, 定数と none は開かない)
+		/// </summary>
+		protected override void OnClick(EventArgs e)
+		{
+			base.OnClick(e);
+			ValType list;
+			switch (VariableType)
+			{
+				case ValType.vt_string: case ValType.vt_switch: list = VariableType; break;
+				case ValType.vt_number: case ValType.vt_vswitch: case ValType.vt_stringArray:
+				case ValType.variable: case ValType.variableID: list = ValType.vt_number; break;
+				default: return;
+			}
+			using (var form = new VariableSelectForm(list, VariableID, this))
+			{
+				if (form.ShowDialog(FindForm()) != DialogResult.OK) return;
+				VariableID = form.result;
+				if (chainedDial != null) chainedDial.Value = VariableID;
+			}
 		}
 	}
 }

@@ -64,6 +64,8 @@ namespace ExtraCommands.CommonControl {
             public const int width = 0, pos = 1;
             public const int vertical = 0, horizontal = 1, both = 2;
 
+            // Parent sizes are read through Size: under Mono a SplitterPanel's Width and Height are 0
+            // until the form is shown.
             public Cls(Control c, int t, int d) {
                 type = t;
                 this.c = c;
@@ -71,20 +73,20 @@ namespace ExtraCommands.CommonControl {
                 by = d == vertical || d == both;
 
                 if (type == width) {
-                    x = bx ? c.Parent.Width - c.Width : c.Width;
-                    y = by ? c.Parent.Height - c.Height : c.Height;
+                    x = bx ? c.Parent.Size.Width - c.Width : c.Width;
+                    y = by ? c.Parent.Size.Height - c.Height : c.Height;
                 }
                 if (type == pos) {
-                    x = bx ? c.Parent.Width - c.Location.X : c.Location.X;
-                    y = by ? c.Parent.Height - c.Location.Y : c.Location.Y;
+                    x = bx ? c.Parent.Size.Width - c.Location.X : c.Location.X;
+                    y = by ? c.Parent.Size.Height - c.Location.Y : c.Location.Y;
                 }
             }
             public void Update() {
                 Control p = c.Parent;
                 if (type == width)
-                    c.Size = new Size(bx ? p.Width - x : x, by ? p.Height - y : y);
+                    c.Size = new Size(bx ? p.Size.Width - x : x, by ? p.Size.Height - y : y);
                 if (type == pos)
-                    c.Location = new Point(bx ? p.Width - x : x, by ? p.Height - y : y);
+                    c.Location = new Point(bx ? p.Size.Width - x : x, by ? p.Size.Height - y : y);
             }
         }
 
@@ -742,8 +744,8 @@ namespace ExtraCommands.CommonControl {
             });
 
             // Margins are taken from the designer layout before any resize; ResizeList uses them.
-            listBox_variable_mw = splitContainer.Panel2.Width - listBox_middle.Width - listBox_right.Width + 16;
-            listBox_variable_mh = splitContainer.Panel2.Height - listBox_variables.Height;
+            listBox_variable_mw = splitContainer.Panel2.Size.Width - listBox_middle.Width - listBox_right.Width + 16;
+            listBox_variable_mh = splitContainer.Panel2.Size.Height - listBox_variables.Height;
 
             dial_num.ValueChanged += new EventHandler<EventArgs>((o, e) => {
                 Num = dial_num.Value;
@@ -1199,6 +1201,16 @@ namespace ExtraCommands.CommonControl {
             if (varType == VSelectButton.ValType.vt_switch) {
                 cmdcs.Rm2k3.Project.Switch.Reset(varList.Select((value, idx) => (idx + 1, value)));
             }
+            // Screens that show names carry a DatabaseUpdateNoticer; each one on the picker's
+            // dialog is told that the names were saved.
+            NoticeDatabaseUpdate(parentButton.TopLevelControl);
+        }
+
+        private static void NoticeDatabaseUpdate(Control c) {
+            foreach (Control child in c.Controls) {
+                (child as VSelect.DatabaseUpdateNoticer)?.Trigger();
+                NoticeDatabaseUpdate(child);
+            }
         }
         /// <summary>
         /// Runs on every close, so the layout is kept whether the dialog was accepted or cancelled.
@@ -1317,8 +1329,8 @@ namespace ExtraCommands.CommonControl {
 
         private void ResizeList() {
             listBox_variables.Size = new Size(
-                splitContainer.Panel2.Width  - 8,
-                splitContainer.Panel2.Height - listBox_variable_mh
+                splitContainer.Panel2.Size.Width  - 8,
+                splitContainer.Panel2.Size.Height - listBox_variable_mh
             );
             // Height is rounded down to a multiple of 14, plus 4. For example, 300 gives 21 * 14 +
             // 4 = 298.

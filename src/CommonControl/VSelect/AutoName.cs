@@ -217,8 +217,8 @@ namespace ExtraCommands.CommonControl.VSelect
             this.dial_remBeg.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
             this.dial_remBeg.ChainedVSelect = null;
             resources.ApplyResources(this.dial_remBeg, "dial_remBeg");
-			this.dial_remBeg.MaximumValue = ((long)(1000000));
-			this.dial_remBeg.MinimumValue = ((long)(1));
+			this.dial_remBeg.MaximumValue = 1000000;
+			this.dial_remBeg.MinimumValue = 1;
 			this.dial_remBeg.Name = "dial_remBeg";
 			this.dial_remBeg.ScrollSpeed = new decimal(new int[] {
             5,
@@ -269,8 +269,8 @@ namespace ExtraCommands.CommonControl.VSelect
             this.dial_remEnd.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
             this.dial_remEnd.ChainedVSelect = null;
             resources.ApplyResources(this.dial_remEnd, "dial_remEnd");
-			this.dial_remEnd.MaximumValue = ((long)(1000000));
-			this.dial_remEnd.MinimumValue = ((long)(1));
+			this.dial_remEnd.MaximumValue = 1000000;
+			this.dial_remEnd.MinimumValue = 1;
 			this.dial_remEnd.Name = "dial_remEnd";
 			this.dial_remEnd.ScrollSpeed = new decimal(new int[] {
             5,

@@ -1,0 +1,78 @@
+using System.Collections.Generic;
+using System.Linq;
+using System.Windows.Forms;
+using cmdcs.Rm2k3;
+using ExtraCommands.CommonControl;
+using ExtraCommands.CommonControl.VSelect;
+using Xunit;
+
+namespace ExtraCommands.Tests
+{
+	public class PickerTests
+	{
+		/// <summary>Answers the picker: selects id, optionally names it, and presses OK.</summary>
+		static bool Pick(Form f, int id, string name = null)
+		{
+			if (!(f is VariableSelectForm)) return false;
+			Host.Get<NumericUpDownDial>(f, "dial_selectedId").Value = id;
+			if (name != null) Host.Get<TextBox>(f, "textBox_name").Text = name;
+			Host.Get<Button>(f, "button_OK").PerformClick();
+			return true;
+		}
+
+		static void Blank(NameList list, int count) => list.Reset(Enumerable.Range(1, count).Select(i => (i, "")));
+
+		[Fact]
+		public void PickedIdReachesTheDialAndTheCommand()
+		{
+			Blank(Project.Variable, 10);
+			using var host = new Host(3001);
+			host.OnModal = f => Pick(f, 5);
+			host.Get<VSelectButton>("vSelect_date").PerformClick();
+			Assert.Equal(5, host.Get<NumericUpDownDial>("dial_date").Value);
+			Assert.Equal("3001\t0\t0,1,5,1,1,1,0,0,0,0,0,0\t\n", host.Ok());
+		}
+
+		[Fact]
+		public void RenameReachesTheHostListAndNoticersAndShowsAgain()
+		{
+			Blank(Project.Variable, 10);
+			using var host = new Host(3001);
+			int notices = 0;
+			var noticer = new DatabaseUpdateNoticer();
+			noticer.DatabaseChanged += () => notices++;
+			host.Form.Dialog.Controls.Add(noticer);
+			host.OnModal = f => Pick(f, 5, "日付");
+			host.Get<VSelectButton>("vSelect_date").PerformClick();
+			Assert.Equal("日付", Project.Variable.ByIndex(4).Name);
+			Assert.Equal(10, Project.Variable.Count);
+			Assert.Equal(1, notices);
+
+			List<string> shown = null;
+			host.OnModal = f => { shown = ((VariableSelectForm)f).varList; return Pick(f, 5); };
+			host.Get<VSelectButton>("vSelect_time").PerformClick();
+			Assert.Equal("日付", shown[4]);
+		}
+
+		[Fact]
+		public void EachTypeOpensItsListAndConstantsOpenNone()
+		{
+			Project.Strvar.Reset(new[] { (1, "名前") });
+			Project.Switch.Reset(new[] { (1, "扉"), (2, "鍵") });
+			Blank(Project.Variable, 3);
+			using var host = new Host(3001);
+			var opened = new List<string>();
+			host.OnModal = f => { opened.Add(f.Text + ":" + ((VariableSelectForm)f).varList.Count); return Pick(f, 1); };
+			var types = new[] {
+				VSelectButton.ValType.vt_string, VSelectButton.ValType.vt_switch, VSelectButton.ValType.vt_vswitch,
+				VSelectButton.ValType.none, VSelectButton.ValType.constant };
+			foreach (var type in types)
+			{
+				var button = new VSelectButton { VariableType = type };
+				host.Form.Dialog.Controls.Add(button);
+				button.PerformClick();
+			}
+			Assert.Equal(new[] { "文字列変数の選択:1", "スイッチの選択:2", "変数の選択:3" }, opened);
+		}
+	}
+}
