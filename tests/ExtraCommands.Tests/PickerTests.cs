@@ -55,6 +55,26 @@ namespace ExtraCommands.Tests
 		}
 
 		[Fact]
+		public void AutoNameFillsTheRangeFromTheRule()
+		{
+			Blank(Project.Variable, 5);
+			using var host = new Host(3001);
+			host.OnModal = f =>
+			{
+				if (!(f is VariableSelectForm)) return false;
+				Host.Get<Button>(f, "button_autoname").PerformClick();
+				var auto = Host.Get<Variable_AutoName>(f, "form_autoname");
+				auto.dial_from.Value = 2;
+				auto.dial_to.Value = 4;
+				Host.Get<TextBox>(auto, "textBox_rule").Text = "日{id}-{num1}";
+				Host.Get<Button>(auto, "button_Apply").PerformClick();
+				return Pick(f, 1);
+			};
+			host.Get<VSelectButton>("vSelect_date").PerformClick();
+			Assert.Equal(new[] { "", "日2-1", "日3-2", "日4-3", "" }, Enumerable.Range(0, 5).Select(i => Project.Variable.ByIndex(i).Name));
+		}
+
+		[Fact]
 		public void EachTypeOpensItsListAndConstantsOpenNone()
 		{
 			Project.Strvar.Reset(new[] { (1, "名前") });
