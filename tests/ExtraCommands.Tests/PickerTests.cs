@@ -55,6 +55,26 @@ namespace ExtraCommands.Tests
 		}
 
 		[Fact]
+		public void CancelKeepsTheDialAndTheHostNames()
+		{
+			Blank(Project.Variable, 10);
+			using var host = new Host(3001);
+			bool canceled = false;
+			host.OnModal = f =>
+			{
+				if (!(f is VariableSelectForm)) return false;
+				Host.Get<NumericUpDownDial>(f, "dial_selectedId").Value = 5;
+				Host.Get<TextBox>(f, "textBox_name").Text = "日付";
+				Host.Get<Button>(f, "button_Cancel").PerformClick();
+				return canceled = true;
+			};
+			host.Get<VSelectButton>("vSelect_date").PerformClick();
+			Assert.True(canceled);
+			Assert.Equal(1, host.Get<NumericUpDownDial>("dial_date").Value);
+			Assert.Equal("", Project.Variable.ByIndex(4).Name);
+		}
+
+		[Fact]
 		public void AutoNameFillsTheRangeFromTheRule()
 		{
 			Blank(Project.Variable, 5);
