@@ -49,6 +49,7 @@ namespace ExtraCommands.CommonControl
 			{
 				if (form.ShowDialog(FindForm()) != DialogResult.OK) return;
 				VariableID = form.result;
+				VariableSelectForm.lastSelectedID[list] = form.result;
 				if (chainedDial != null) chainedDial.Value = VariableID;
 			}
 		}

@@ -48,10 +48,10 @@ namespace ExtraCommands.Tests
 			Assert.Equal(10, Project.Variable.Count);
 			Assert.Equal(1, notices);
 
-			List<string> shown = null;
-			host.OnModal = f => { shown = ((VariableSelectForm)f).varList; return Pick(f, 5); };
+			string shown = null;
+			host.OnModal = f => { shown = Host.Get<TextBox>(f, "textBox_name").Text; return Pick(f, 5); };
 			host.Get<VSelectButton>("vSelect_time").PerformClick();
-			Assert.Equal("日付", shown[4]);
+			Assert.Equal("日付", shown);
 		}
 
 		[Fact]
