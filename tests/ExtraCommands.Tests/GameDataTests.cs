@@ -30,7 +30,7 @@ namespace ExtraCommands.Tests
 		static byte[] Chunk(int id, byte[] data) => Ber(id).Concat(Sized(data)).ToArray();
 
 		/// <summary>Writes a game folder with a database (two actors, three items with a gap, variables, switches) and a map tree.</summary>
-		static string WriteGame()
+		internal static string WriteGame()
 		{
 			string folder = Path.Combine(Path.GetTempPath(), "ExtraCommandsTests", Guid.NewGuid().ToString("N"));
 			Directory.CreateDirectory(folder);
