@@ -4,6 +4,7 @@ using System.Drawing;
 using System.Windows.Forms;
 
 using ExtraCommands.CommonControl;
+using Operands = ExtraCommands.EventCmd.ShowPicture.ShowPicture.Operands;
 
 namespace ExtraCommands.EventCmd.ShowPicture
 {
