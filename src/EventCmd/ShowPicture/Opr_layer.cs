@@ -60,11 +60,13 @@ namespace ExtraCommands.EventCmd.ShowPicture
                 checkBox1.Checked = true;
                 listBox1.SelectedIndex = ShowPicture.Operands.layer_map - 1;
             }
+            else checkBox1.Checked = false;
             if (ShowPicture.Operands.layer_battle > 0)
             {
                 checkBox2.Checked = true;
                 listBox2.SelectedIndex = ShowPicture.Operands.layer_battle - 1;
             }
+            else checkBox2.Checked = false;
             ShowPicture.operandListSuspended = false;
         }
 

@@ -1217,7 +1217,7 @@ namespace ExtraCommands.EventCmd.ShowPicture
 
 						string image = "\"" + Operands.file + "\"";
 						if (Operands.file_type == ValType.variable) image = CommonClass.GetWholeVarNameWithBracket(CommonClass.VariableType.String, Operands.file_val[ValType.variable], false);
-						if (Operands.file_type == ValType.variableID) image = CommonClass.GetWholeVarNameWithBracket(CommonClass.VariableType.String, Operands.file_val[ValType.variable], true);
+						if (Operands.file_type == ValType.variableID) image = CommonClass.GetWholeVarNameWithBracket(CommonClass.VariableType.String, Operands.file_val[ValType.variableID], true);
 
 						string replacer = (Operands.file_replace) ?
 							", " + dic["replace"] + "( " + dic["chars"].Replace("{n}", Operands.file_replace_digit.ToString()) + ", " + CommonClass.GetWholeVarNameWithBracket(CommonClass.VariableType.Number, Operands.file_replace_var, false) + " )"
@@ -1941,7 +1941,7 @@ namespace ExtraCommands.EventCmd.ShowPicture
 				SetVal("file_name_type", Operands.file_type);
 				SetValStr("file_name_constant", Operands.file);
 				SetValInt("file_name_variable", Operands.file_val[ValType.variable]);
-				SetValInt("file_name_variableID", Operands.file_val[ValType.variable]);
+				SetValInt("file_name_variableID", Operands.file_val[ValType.variableID]);
 				SetValBool("file_replace_enabled", Operands.file_replace);
 				SetValInt("file_replace_digit", Operands.file_replace_digit);
 				SetValInt("file_replace_variable", Operands.file_replace_var);
