@@ -25,7 +25,8 @@ namespace ExtraCommands.CommonControl
 		/// <summary>デザイナーが書く色 (CB_other は選択時の背景色と同じ色を書くので, 文字色ではない)</summary>
 		public Color ForceColor { get; set; }
 		/// <summary>非選択時も中のコントロールを有効にしておく</summary>
-		public bool EnableControlsAlways { get; set; }
+		public bool EnableControlsAlways { get => enableControlsAlways; set { enableControlsAlways = value; UpdateState(); } }
+		bool enableControlsAlways;
 
 		public event EventHandler CheckedChanged;
 
