@@ -68,7 +68,7 @@ namespace ExtraCommands.Tests
 		[InlineData("12010\t0\t11,2,0,0,0,0\t")]       // other
 		public void EachPageReopensItsHeadAndWritesItBack(string head)
 		{
-			using var host = new Host(12010, head, "10\t1\t\t", "22011\t0\t\t");
+			using var host = new Host(GameDataTests.WriteGame(), 12010, head, "10\t1\t\t", "22011\t0\t\t");
 			Assert.Equal(head + "\n" + End, host.Ok());
 		}
 

@@ -25,9 +25,12 @@ namespace ExtraCommands.Tests
 		readonly Timer timer = new Timer { Interval = 50 };
 
 		/// <param name="lines">the command list in the host's line form; none for a new command</param>
-		public Host(int code, params string[] lines)
+		public Host(int code, params string[] lines) : this(null, code, lines) { }
+
+		/// <param name="gameFolder">a game folder the test made; none: an empty one</param>
+		public Host(string gameFolder, int code, params string[] lines)
 		{
-			GameFolder = Path.Combine(Path.GetTempPath(), "ExtraCommandsTests", Guid.NewGuid().ToString("N"));
+			GameFolder = gameFolder ?? Path.Combine(Path.GetTempPath(), "ExtraCommandsTests", Guid.NewGuid().ToString("N"));
 			Directory.CreateDirectory(GameFolder);
 			Program.OpenProject(GameFolder);
 			List = Program.ReadCommands(lines);
