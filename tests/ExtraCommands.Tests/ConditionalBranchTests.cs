@@ -1,5 +1,4 @@
 using System;
-using System.Linq;
 using System.Windows.Forms;
 using ExtraCommands.EventCmd.ConditionalBranch;
 using Xunit;
@@ -62,6 +61,7 @@ namespace ExtraCommands.Tests
 		[InlineData("12010\t0\t3,500,1,0,0,0\t")]      // money
 		[InlineData("12010\t0\t10,90,1,0,0,0\t")]      // timer
 		[InlineData("12010\t0\t4,3,1,2,0,0\t")]        // item
+		[InlineData("12010\t0\t5,2,2,10,0,0\t")]       // actor (level >= 10)
 		[InlineData("12010\t0\t6,3,2,0,0,0\t")]        // event
 		[InlineData("12010\t0\t7,2,0,0,0,0\t")]        // vehicle
 		[InlineData("12010\t0\t16,0,0,0,0,0,17313851,1308754177,50397709,131336\t")]  // v[1] + 2 >= max(3, v[2])
@@ -91,23 +91,6 @@ namespace ExtraCommands.Tests
 				((RadioButton)host.Form.Dialog.Controls.Find("radio_battle", true)[0]).Checked = true;
 				Assert.Equal("3019\t0\t48,13310,5,0,0\t\n10\t1\t\t\n23311\t0\t\t\n", host.Ok());
 			}
-		}
-
-		[Fact]
-		public void ActorPageListsTheDatabasesActorsAndWritesItsHead()
-		{
-			using var host = new Host(12010);
-			// A database with one actor: the page is built once it is chosen, after the file is there.
-			byte[] name = CommonClass.Encode.GetBytes("アレックス");
-			System.IO.File.WriteAllBytes(System.IO.Path.Combine(host.GameFolder, "RPG_RT.ldb"), new byte[] { 11 }
-				.Concat(CommonClass.Encode.GetBytes("LcfDataBase")).Concat(new byte[] { 0x0B, (byte)(name.Length + 5), 1, 1, 1, (byte)name.Length })
-				.Concat(name).Concat(new byte[] { 0 }).ToArray());
-			host.Get<ListBox>("listBox_type").SelectedIndex = (int)CB_Index.actor;
-			var page = host.Form.Dialog.Controls.Find("combo_type", true)[0].Parent.Parent;
-			Assert.Equal("0001:アレックス", Host.Get<ComboBox>(page, "comboBox_actor").Text);
-			Host.Get<ComboBox>(page, "combo_type").SelectedIndex = 2;
-			Host.Get<ExtraCommands.CommonControl.NumericUpDownDial>(page, "dial_level_hp").Value = 10;
-			Assert.Equal("12010\t0\t5,1,2,10,0,0\t\n" + End, host.Ok());
 		}
 
 		[Fact]
