@@ -25,7 +25,8 @@ namespace ExtraCommands.CommonControl
 		/// <summary>文字色</summary>
 		public Color ForceColor { get => ForeColor; set => ForeColor = value; }
 		/// <summary>非選択時も中のコントロールを有効にしておく</summary>
-		public bool EnableControlsAlways { get; set; }
+		public bool EnableControlsAlways { get => enableControlsAlways; set { enableControlsAlways = value; UpdateState(); } }
+		bool enableControlsAlways;
 
 		public event EventHandler CheckedChanged;
 

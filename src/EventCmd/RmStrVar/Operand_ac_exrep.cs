@@ -22,22 +22,22 @@ namespace ExtraCommands.EventCmd.RmStrVar {
 				i.panel_vid.Location = i.panel_c.Location;
 				i.radio_c.CheckedChanged += (_1, _2) => {
 					i.panel_c.Visible = true; i.panel_s.Visible = false; i.panel_vid.Visible = false;
-					operands.vt[i.Item1] = Operands.ValType.constant; };
+					operands.vt[i.Item1] = ValType.constant; };
 				i.radio_s.CheckedChanged += (_1, _2) => {
 					i.panel_c.Visible = false; i.panel_s.Visible = true; i.panel_vid.Visible = false;
-					operands.vt[i.Item1] = Operands.ValType.variable; };
+					operands.vt[i.Item1] = ValType.variable; };
 				i.radio_vid.CheckedChanged += (_1, _2) => {
 					i.panel_c.Visible = false; i.panel_s.Visible = false; i.panel_vid.Visible = true;
-					operands.vt[i.Item1] = Operands.ValType.variableID; };
+					operands.vt[i.Item1] = ValType.variableID; };
 				i.textbox_c.TextChanged += (_1, _2) => { operands.str[i.Item1] = i.textbox_c.Text.Replace("\r\n", "\n"); };
 				i.dial_s.ValueChanged += (_1, _2) => { operands.strvar[i.Item1] = i.dial_s.Value; };
 				i.dial_vid.ValueChanged += (_1, _2) => { operands.vid[i.Item1] = i.dial_vid.Value; };
 
 				// The handlers are attached first, so these assignments also set which panel is
 				// visible and write each value back into operands.
-				i.radio_c.Checked = operands.vt[i.Item1] == Operands.ValType.constant;
-				i.radio_s.Checked = operands.vt[i.Item1] == Operands.ValType.variable;
-				i.radio_vid.Checked = operands.vt[i.Item1] == Operands.ValType.variableID;
+				i.radio_c.Checked = operands.vt[i.Item1] == ValType.constant;
+				i.radio_s.Checked = operands.vt[i.Item1] == ValType.variable;
+				i.radio_vid.Checked = operands.vt[i.Item1] == ValType.variableID;
 				// Operands keep "\n" line breaks and the text box uses "\r\n". The lookbehind
 				// leaves an existing "\r\n" alone, so "a\nb" and "a\r\nb" both show as "a\r\nb".
 				i.textbox_c.Text = System.Text.RegularExpressions.Regex.Replace(operands.str[i.Item1], @"(?<!\r)\n", "\r\n");

@@ -4,7 +4,7 @@ using System.IO;
 using System.Text;
 using System.Text.RegularExpressions;
 using System.Windows.Forms;
-using cmdcs;
+using Rm2k3 = cmdcs.Rm2k3;
 
 namespace ExtraCommands.EventCmd.RmStrVar
 {
@@ -23,7 +23,7 @@ namespace ExtraCommands.EventCmd.RmStrVar
 		DirectoryInfo target = null;
 
 
-		public Operand_ac_file (RmStrVar.Operands.Opr_ac_file operands)
+		public Operand_ac_file (Operands.Opr_ac_file operands)
 		{
 			InitializeComponent();
 			

@@ -4,7 +4,7 @@ namespace ExtraCommands.EventCmd.RmStrVar {
     using System.Drawing;
     using System.Windows.Forms;
     using ExtraCommands.CommonControl;
-    using RmStrVar.Operands;
+    using static ExtraCommands.EventCmd.RmStrVar.Operands;
 
     /// <summary>
     /// The editor for the string-insert operand has three inputs: the base text, the position and

@@ -4,7 +4,7 @@ using System.Windows.Forms;
 using System.Text.RegularExpressions;
 using CmdCustomizerElements;
 using ExtraCommands.CommonControl;
-using ExtraCommands.EventCmd.RmStrVar.Operands;
+using static ExtraCommands.EventCmd.RmStrVar.Operands;
 
 namespace ExtraCommands.EventCmd.RmStrVar
 {

@@ -35,11 +35,11 @@ namespace ExtraCommands.EventCmd.RmStrVar
 		private ExtraCommands.CommonControl.VSelectButton                vSelect_variableID;
 		private ExtraCommands.CommonControl.VSelectButton                vSelect_variable;
 		private ExtraCommands.CommonControl.GroupBoxEx                   groupBoxEx1;
-		private RmStrVar.Operands.Opr_ac_number                          operands;
+		private Operands.Opr_ac_number                          operands;
 
 		#endregion
 
-		public Operand_ac_number(RmStrVar.Operands.Opr_ac_number operands)
+		public Operand_ac_number(Operands.Opr_ac_number operands)
 		{
 			this.operands = operands;
 			InitializeComponent();

@@ -1,6 +1,6 @@
 using ExtraCommands.CommonControl;
 using ExtraCommands.Functions;
-using RmStrVar.Operands;
+using static ExtraCommands.EventCmd.RmStrVar.Operands;
 using System;
 using System.ComponentModel;
 using System.Windows.Forms;

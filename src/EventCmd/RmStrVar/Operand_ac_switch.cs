@@ -1,7 +1,7 @@
 using System;
 using System.Windows.Forms;
 using ExtraCommands.CommonControl;
-using ExtraCommands.EventCmd.RmStrVar.Operands;
+using static ExtraCommands.EventCmd.RmStrVar.Operands;
 
 namespace ExtraCommands.EventCmd.RmStrVar
 {

@@ -13,11 +13,11 @@ namespace ExtraCommands.EventCmd.RmStrVar
         /// Handlers are attached before the load section, so loading also fires them. Each then
         /// writes back the value it just read.
         /// </summary>
-        public Operand_exInStr(RmStrVar.Operands.Opr_exInStr operands)
+        public Operand_exInStr(Operands.Opr_exInStr operands)
         {
             InitializeComponent();
 
-            MyClass.AddCtrlA(textBox_search);
+            m.AddCtrlA(textBox_search);
 
             // 開始位置の入力欄を切り替え
             void SetupBegValue(bool isConstant)

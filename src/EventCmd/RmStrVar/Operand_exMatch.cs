@@ -1,5 +1,5 @@
 using ExtraCommands.CommonControl;
-using RmStrVar.Operands;
+using static ExtraCommands.EventCmd.RmStrVar.Operands;
 using System;
 using System.ComponentModel;
 using System.Drawing;

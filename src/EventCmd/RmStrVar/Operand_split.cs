@@ -1,7 +1,7 @@
 using System;
 using System.Windows.Forms;
 using System.Text.RegularExpressions;
-using RmStrVar.Operands;
+using static ExtraCommands.EventCmd.RmStrVar.Operands;
 using ExtraCommands.CommonControl;
 
 

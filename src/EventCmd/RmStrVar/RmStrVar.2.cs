@@ -2,7 +2,6 @@ using System.Collections.Generic;
 using cmdcs;
 
 namespace ExtraCommands.EventCmd.RmStrVar {
-	public partial class RmStrVar : BaseControl {
 		/// <summary>
 		/// Decodes a command's parameters into per-operand editor state. Each nested class loads
 		/// from evc only when the command uses its kind and otherwise keeps its defaults.
@@ -749,5 +748,4 @@ namespace ExtraCommands.EventCmd.RmStrVar {
 				}
 			}
 		}
-	}
 }
