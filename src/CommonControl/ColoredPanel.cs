@@ -96,7 +96,7 @@ namespace ExtraCommands.CommonControl
 			BackColor = isChecked ? Color_Select : InitialColor;
 			foreach (Control c in Controls)
 			{
-				if (c != chainedRadioButton && c != chainedCheckBox) c.Enabled = isChecked || EnableControlsAlways;
+				if (c != chainedRadioButton && c != chainedCheckBox) c.Enabled = isChecked || EnableControlsAlways || (chainedRadioButton == null && chainedCheckBox == null);
 			}
 		}
 

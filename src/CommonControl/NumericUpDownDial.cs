@@ -265,6 +265,7 @@ namespace ExtraCommands.CommonControl
             // Capture.
             MouseMove += (object o, MouseEventArgs e) =>
                 {
+                    if (!Capture) return;
                     int shift = 1;
                     if (shiftPressed) shift = 10;
                     // Ctrl is tested after Shift, so holding both gives ×100.

@@ -1,6 +1,9 @@
-using System;
 using System.Collections.Generic;
+using System.IO;
+using System.Linq;
 using System.Windows.Forms;
+using cmdcs;
+using EditorHost;
 using ExtraCommands.CommonControl;
 using Xunit;
 
@@ -10,18 +13,55 @@ namespace ExtraCommands.Tests
 	{
 		const int Code = 3020;
 
-		/// <summary>A new command on the given target, assign, with the operand row picked.</summary>
-		static Host NewCommand(int operandRow)
+		/// <summary>A new command with a database in its game folder: string variable 1, assign.</summary>
+		static Host NewCommand()
 		{
 			var host = new Host(Code);
+			WriteDatabase(host.GameFolder);
 			host.Get<ListBox>("listBox_target").SelectedIndex = 0;
 			host.Get<NumericUpDownDial>("dial_target_cs").Value = 1;
 			host.Get<RadioButton>("radio_operation1").Checked = true;
-			host.Get<ListBox>("listBox_op_ac").SelectedIndex = operandRow;
 			return host;
 		}
 
-		static T Panel<T>(Host host, string panel, string control) => Host.Get<T>(host.Get<Control>(panel), control);
+		/// <summary>RPG_RT.ldb with two actors and two skills (name, description).</summary>
+		static void WriteDatabase(string folder)
+		{
+			byte[] Ber(int v) => new[] { (byte)v };
+			byte[] Sized(byte[] d) => Ber(d.Length).Concat(d).ToArray();
+			byte[] Field(int id, string s) => Ber(id).Concat(Sized(CommonClass.Encode.GetBytes(s))).ToArray();
+			byte[] Chunk(int id, params string[] names) => Ber(id).Concat(Sized(Ber(names.Length).Concat(names.SelectMany((n, i) =>
+				Ber(i + 1).Concat(Field(1, n)).Concat(Field(2, n + "の説明")).Concat(new byte[] { 0 }))).ToArray())).ToArray();
+			File.WriteAllBytes(Path.Combine(folder, "RPG_RT.ldb"), Sized(CommonClass.Encode.GetBytes("LcfDataBase"))
+				.Concat(Chunk(0x0B, "アレックス", "ブライアン")).Concat(Chunk(0x0C, "ヒール", "ファイア")).ToArray());
+		}
+
+		/// <summary>Sets the controls of a panel from (field, value) pairs.</summary>
+		static void Set(Control panel, object[] values)
+		{
+			for (int i = 0; i < values.Length; i += 2)
+			{
+				object c = Host.Get<object>(panel, (string)values[i]), v = values[i + 1];
+				if (c is TextBoxBase t) t.Text = (string)v;
+				if (c is NumericUpDownDial d) d.Value = (int)v;
+				if (c is CheckBox b) b.Checked = (bool)v;
+				if (c is RadioButton r) r.Checked = (bool)v;
+				if (c is ListBox l) l.SelectedIndex = (int)v;
+			}
+		}
+
+		/// <summary>Opens the command in the game folder as the host does, presses OK and gives the printed list.</summary>
+		static string Reopen(string folder, string printed)
+		{
+			Program.OpenProject(folder);
+			var list = Program.ReadCommands(new[] { printed.TrimEnd('\n') });
+			using var form = new HostForm(Program.FindDialog(Program.LoadPlugin(), Code), list);
+			form.Show();
+			Application.DoEvents();
+			form.OK.PerformClick();
+			Application.DoEvents();
+			return Program.WriteCommands(list);
+		}
 
 		[Theory]
 		[InlineData(0, "0,4,0")]
@@ -30,7 +70,7 @@ namespace ExtraCommands.Tests
 		[InlineData(3, "3,2,5")]
 		public void TargetKindsWriteTheirKindAndIds(int kind, string expected)
 		{
-			using var host = NewCommand(0);
+			using var host = NewCommand();
 			host.Get<ListBox>("listBox_target").SelectedIndex = kind;
 			string[] dials = { "dial_target_cs", "dial_target_cb1", "dial_target_vs", "dial_target_vb1" };
 			host.Get<NumericUpDownDial>(dials[kind]).Value = kind == 0 ? 4 : kind == 2 ? 3 : 2;
@@ -38,40 +78,103 @@ namespace ExtraCommands.Tests
 			Assert.Equal($"3020\t0\t{expected},0,0,0,0\t\n", host.Ok());
 		}
 
-		public static IEnumerable<object[]> OperandsSetInTheirPanels => new[]
+		// row of listBox_op_ac, panel field, (control, value) pairs, parameters and text written
+		public static IEnumerable<object[]> Operands => new[]
 		{
-			// 文字列: Shift-JIS の長さ, 最小の文字数, 展開
-			new object[] { 0, "op_ac_constant", (Action<Control>)(p =>
-			{
-				Host.Get<RichTextBox>(p, "textBox").Text = "あいv";
-				Host.Get<CheckBox>(p, "check_min").Checked = true;
-				Host.Get<NumericUpDownDial>(p, "dial_min").Value = 3;
-				Host.Get<CheckBox>(p, "check_extract").Checked = true;
-			}), "0,1,0,262144,5,3,0\tあいv" },
-			// 文字列変数: 変数の番号で指定
-			new object[] { 1, "op_ac_variable", (Action<Control>)(p =>
-			{
-				Host.Get<RadioButton>(p, "radio_variableID").Checked = true;
-				Host.Get<NumericUpDownDial>(p, "dial_variableID").Value = 7;
-			}), "32,1,0,0,7,0,0\t" },
+			new object[] { 0, "op_ac_constant", new object[] { "textBox", "あいv", "check_min", true, "dial_min", 3, "check_extract", true }, "0,1,0,262144,5,3,0\tあいv" },
+			new object[] { 1, "op_ac_variable", new object[] { "radio_variableID", true, "dial_variableID", 7 }, "32,1,0,0,7,0,0\t" },
+			new object[] { 2, "op_ac_cat", new object[] { "check_v1", true, "text_v1", "あ", "check_v2", true, "radio_v2_var", true, "dial_v2_var", 5 }, "256,1,0,1536,2,5,0\tあ" },
+			new object[] { 3, "op_ac_number", new object[] { "radio_variable", true, "dial_variable", 9, "check_min", true, "dial_min", 3 }, "16,1,0,256,9,3,0\t" },
+			new object[] { 4, "op_ac_switch", new object[] { "radio_variable", true, "dial_variable", 6 }, "16,1,0,512,6,0,0\t" },
+			// 主人公の名前はゲーム中の名前 (動的) を選べる
+			new object[] { 5, "op_ac_name", new object[] { "listBox_nameList", 0, "dial_constant", 2, "radio_dynamic", true }, "0,1,0,768,0,2,1\t" },
+			new object[] { 6, "op_ac_desc", new object[] { "listBox_nameList", 1, "radio_v", true, "dial_v", 8 }, "256,1,0,1024,2,8,0\t" },
+			new object[] { 7, "op_ac_ins", new object[] { "textBox_base", "ab", "dial_pos", 1, "radio_ins_variable", true, "dial_ins_variable", 3 }, "4096,1,0,1792,2,1,3\tab" },
+			new object[] { 8, "op_ac_rem", new object[] { "radio_base_variable", true, "dial_base_variable", 2, "dial_pos", 1, "radio_len_variable", true, "dial_len", 4 }, "4112,1,0,3328,2,1,4\t" },
+			new object[] { 9, "op_ac_rep", new object[] { "textBox_b", "abc", "textBox_s", "b", "radio_r_s", true, "dial_r_s", 2 }, "4096,1,0,2048,3,1,2\tabcb" },
+			new object[] { 10, "op_ac_exrep", new object[] { "textBox_b", "aa", "textBox_s", "a+", "textBox_r", "x", "check_first", true }, "0,1,0,527872,2,2,1\taaa+x" },
+			new object[] { 11, "op_ac_subs", new object[] { "textBox_base", "hello", "dial_pos", 1, "dial_len", 3 }, "0,1,0,2304,5,1,3\thello" },
+			new object[] { 12, "op_ac_join", new object[] { "textBox_delimiter", ",", "radio_elm_num", true, "dial_elm_const", 10, "radio_len_variable", true, "dial_len", 3 }, "4608,1,0,2560,1,10,3\t," },
+			new object[] { 13, "op_ac_file", new object[] { "textBox_filename", "data", "radio_shiftJis", true }, "0,1,0,3072,4,0,0\tdata" },
 		};
 
 		[Theory]
-		[MemberData(nameof(OperandsSetInTheirPanels))]
-		public void EachOperandIsWrittenFromItsPanel(int row, string panel, Action<Control> set, string expected)
+		[MemberData(nameof(Operands))]
+		public void EachOperandIsWrittenFromItsPanelAndReopensTheSame(int row, string panel, object[] values, string expected)
 		{
-			using var host = NewCommand(row);
-			set(host.Get<Control>(panel));
-			Assert.Equal($"3020\t0\t{expected}\n", host.Ok());
+			using var host = NewCommand();
+			host.Get<ListBox>("listBox_op_ac").SelectedIndex = row;
+			Set(host.Get<Control>(panel), values);
+			string printed = host.Ok();
+			Assert.Equal($"3020\t0\t{expected}\n", printed);
+			Assert.Equal(printed, Reopen(host.GameFolder, printed));
+		}
+
+		// index of combo_operation, panel field, (control, value) pairs, parameters and text written
+		public static IEnumerable<object[]> SpecialOperations => new[]
+		{
+			new object[] { 0, "op_toNum", new object[] { "dial_value", 5, "check_extract", true, "check_hex", true }, "0,1,0,393218,5,0,0\t" },
+			new object[] { 1, "op_getLen", new object[] { "dial_value", 6 }, "0,1,0,3,6,0,0\t" },
+			new object[] { 2, "op_inStr", new object[] { "textBox_search", "b", "radio_resultVariable", true, "dial_resultVariable", 7 }, "256,1,0,4,0,7,0\tb" },
+			new object[] { 3, "op_exInStr", new object[] { "textBox_search", "b+", "check_beg", true, "dial_beg", 2 }, "0,1,0,9,0,1,2\tb+" },
+			new object[] { 4, "op_exMatch", new object[] { "textBox_search", "(a)", "dial_result", 3, "dial_capture", 4 }, "0,1,0,10,0,3,0,4\t(a)" },
+			new object[] { 5, "op_split", new object[] { "textBox_delimiter", ",", "dial_num", 9 }, "0,1,0,5,0,1,9\t," },
+			new object[] { 6, "op_toFile", new object[] { "textBox_filename", "out", "radio_utf8", true }, "0,1,0,7,3,1,0\tout" },
+			new object[] { 7, "op_popLine", new object[] { "dial_value", 4, "check_extract", true }, "0,1,0,262152,4,0,0\t" },
+		};
+
+		[Theory]
+		[MemberData(nameof(SpecialOperations))]
+		public void EachSpecialOperationIsWrittenFromItsPanelAndReopensTheSame(int index, string panel, object[] values, string expected)
+		{
+			using var host = NewCommand();
+			host.Get<RadioButton>("radio_operation3").Checked = true;
+			host.Get<ComboBox>("combo_operation").SelectedIndex = index;
+			Set(host.Get<Control>(panel), values);
+			string printed = host.Ok();
+			Assert.Equal($"3020\t0\t{expected}\n", printed);
+			Assert.Equal(printed, Reopen(host.GameFolder, printed));
 		}
 
 		[Theory]
-		[InlineData("0,1,0,262144,11,1,0\tabc\\\\v[3]def")]
-		[InlineData("35,3,5,1,7,0,0\t")]
-		public void ExistingCommandReopensAndIsWrittenBackTheSame(string command)
+		// つなげた文字列: 1つめ "あい", 2つめは文字列変数 3, 3つめ "xyz"
+		[InlineData("256,1,0,1536,4,3,3\tあいxyz", "op_ac_cat", "text_v1", "あい", "text_v3", "xyz")]
+		// 挿入: 元の文字列 "abc" (3 バイト), 挿入する文字列 "あ" (2 バイト), 余りは捨てる
+		[InlineData("0,1,0,1792,3,2,2\tabcあい", "op_ac_ins", "textBox_base", "abc", "textBox_ins", "あ")]
+		// 置換: 3 つとも文字列
+		[InlineData("0,1,0,2048,2,1,4\tあbxyzw", "op_ac_rep", "textBox_b", "あ", "textBox_r", "xyzw")]
+		public void ConstantPiecesAreSlicedFromTheTextByTheirShiftJisLengths(string command, string panel, string first, string firstText, string last, string lastText)
 		{
 			using var host = new Host(Code, "3020\t0\t" + command);
-			Assert.Equal($"3020\t0\t{command}\n", host.Ok());
+			var p = host.Get<Control>(panel);
+			Assert.Equal(firstText, Host.Get<TextBox>(p, first).Text);
+			Assert.Equal(lastText, Host.Get<TextBox>(p, last).Text);
+		}
+
+		[Fact]
+		public void RegexThatDoesNotCompileShowsItsErrorInTheTester()
+		{
+			using var host = NewCommand();
+			host.Get<RadioButton>("radio_operation3").Checked = true;
+			host.Get<ComboBox>("combo_operation").SelectedIndex = 3;
+			var panel = host.Get<Control>("op_exInStr");
+			Host.Get<TextBox>(panel, "textBox_search").Text = "(ab";
+			string error = null, fixedError = null, match = null;
+			host.OnModal = f =>
+			{
+				error = Host.Get<Label>(f, "label_error").Text;
+				Host.Get<TextBox>(f, "textBox_target").Text = "xab";
+				Host.Get<TextBox>(f, "textBox_pattern").Text = "(ab)";
+				fixedError = Host.Get<Label>(f, "label_error").Text;
+				match = (string)Host.Get<ListBox>(f, "listBox_result").Items[0];
+				f.DialogResult = DialogResult.OK;
+				return true;
+			};
+			Host.Get<Button>(panel, "button_test").PerformClick();
+			Assert.NotEqual("", error);
+			Assert.Equal("", fixedError);
+			Assert.Equal("1: ab", match);
+			Assert.Equal("3020\t0\t0,1,0,9,0,1,0\t(ab)\n", host.Ok());
 		}
 	}
 }

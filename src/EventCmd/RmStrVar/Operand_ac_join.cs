@@ -192,7 +192,7 @@ namespace ExtraCommands.EventCmd.RmStrVar
             if (operand.len_valType == ValType.variable) { this.radio_len_variable.Checked = true; }
             if (operand.len_valType == ValType.variableID) { this.radio_len_variableID.Checked = true; }
 
-            this.dial_len.Value = operand.len_value[ValType.constant];
+            this.dial_len.Value = operand.len_value[operand.len_valType];
 
             this.check_extract.Checked = operand.extract;
         }

@@ -902,9 +902,9 @@ namespace ExtraCommands.EventCmd.RmStrVar {
 					SetArgType(2, s.value_type);
 					// 動的かどうか
 					raw_opArg[3] = s.dynamic ? 1 : 0;
-					// The dynamic flag is kept only for item and member names and forced to 0 for
+					// The dynamic flag is kept only for actor and member names and forced to 0 for
 					// every other name type.
-					if (s.nameType != CommonClass.NameType.item && s.nameType != CommonClass.NameType.member) {
+					if (s.nameType != CommonClass.NameType.actor && s.nameType != CommonClass.NameType.member) {
 						raw_opArg[3] = 0;
 					}
 					if (s.extract) {
@@ -929,7 +929,7 @@ namespace ExtraCommands.EventCmd.RmStrVar {
 					SetArgType(2, s.value_type);
 					// 動的かどうか
 					raw_opArg[3] = s.dynamic ? 1 : 0;
-					if (s.nameType != CommonClass.NameType.item && s.nameType != CommonClass.NameType.member) {
+					if (s.nameType != CommonClass.NameType.actor && s.nameType != CommonClass.NameType.member) {
 						raw_opArg[3] = 0;
 					}
 					if (s.extract) {
