@@ -19,6 +19,11 @@ namespace ExtraCommands.CommonControl
 
 		NumericUpDownDial chainedDial;
 
+		public VSelectButton()
+		{
+			Text = "…";
+		}
+
 		public int VariableID { get; set; }
 		public ValType VariableType { get; set; }
 
