@@ -1,3 +1,4 @@
+using System;
 using System.Windows.Forms;
 using ExtraCommands.CommonControl;
 
@@ -17,21 +18,30 @@ namespace ExtraCommands.EventCmd.RmStrVar {
 		CheckBox check_hex;
 		HintPopUp hintPopUp_hex;
 
-		public Operand_toNum(Operands.Opr_toNum operands) {
-			InitializeComponent();
-			dial_value.ValueChanged += (o, e) => { operands.value = dial_value.Value; };
-			check_hex.CheckedChanged += (o, e) => { operands.hex = check_hex.Checked; };
-			// 16進数表記は展開するときだけ意味を持つ
-			check_extract.CheckedChanged += (o, e) => { operands.extract = check_extract.Checked; coloredPanel_hex.Visible = check_extract.Checked; };
+		public Operand_toNum(Operands.Opr_toNum operands)
+			: this(typeof(Operand_toNum), VSelectButton.ValType.vt_number, operands.value, operands.hex, operands.extract,
+				v => operands.value = v, h => operands.hex = h, x => operands.extract = x) { }
 
-			dial_value.Value = operands.value;
-			check_hex.Checked = operands.hex;
-			check_extract.Checked = operands.extract;
+		/// <summary>
+		/// 1行取り出し (Operand_popLine) も同じ画面: 見出しを読むリソースの型と変数の種類だけが違う
+		/// </summary>
+		protected Operand_toNum(Type resourceType, VSelectButton.ValType variableType, int value, bool hex, bool extract,
+			Action<int> setValue, Action<bool> setHex, Action<bool> setExtract) {
+			InitializeComponent(resourceType);
+			vSelect_value.VariableType = variableType;
+			dial_value.ValueChanged += (o, e) => { setValue(dial_value.Value); };
+			check_hex.CheckedChanged += (o, e) => { setHex(check_hex.Checked); };
+			// 16進数表記は展開するときだけ意味を持つ
+			check_extract.CheckedChanged += (o, e) => { setExtract(check_extract.Checked); coloredPanel_hex.Visible = check_extract.Checked; };
+
+			dial_value.Value = value;
+			check_hex.Checked = hex;
+			check_extract.Checked = extract;
 			coloredPanel_hex.Visible = check_extract.Checked;
 		}
 
-		void InitializeComponent() {
-			System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(Operand_toNum));
+		void InitializeComponent(Type resourceType) {
+			System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(resourceType);
 			this.groupBox_value = new GroupBoxEx();
 			this.dial_value = new NumericUpDownDial();
 			this.vSelect_value = new VSelectButton();
@@ -124,7 +134,7 @@ namespace ExtraCommands.EventCmd.RmStrVar {
 			this.AutoScaleMode = AutoScaleMode.None;
 			this.Controls.Add(this.groupBox_option);
 			this.Controls.Add(this.groupBox_value);
-			this.Name = "Operand_toNum";
+			this.Name = resourceType.Name;
 			resources.ApplyResources(this, "$this");
 			this.ResumeLayout(false);
 		}
