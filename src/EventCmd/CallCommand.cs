@@ -157,10 +157,12 @@ namespace ExtraCommands.EventCmd
                     }
 
                     // A missing source means a new command, so a slot is inserted at the front.
-                    // The raw path sets no indent, unlike the normal path below.
+                    // The raw path keeps the indent of the edited command, as the normal path below does.
+                    int rawIndent = FindSource?.Indent ?? 0;
                     if (FindSource == null)
                         ev.Insert(0, null);
                     ev[0] = new cmdcs.EventCommand((cmdcs.Code)dial_code.Value, textBox_strarg.Text, np.ToArray());
+                    ev[0].Indent = rawIndent;
                     return;
                 }
             }
@@ -602,9 +604,10 @@ namespace ExtraCommands.EventCmd
                         }
 
                         //すべての値をセット
+                        // A loaded command is shown as a fixed code and list with a fixed string, so it
+                        // can be saved again with the raw option.
+                        radio_code_fixed.Checked = true;
                         dial_code.Value = command;
-                        // A loaded command is shown as a fixed list with a fixed string, so it can
-                        // be saved again with the raw option.
                         radio_str_fixed.Checked = true;
                         textBox_strarg.Text = defStrArg;
                         tabControl1.SelectedIndex = 0;

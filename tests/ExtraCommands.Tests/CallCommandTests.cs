@@ -88,7 +88,7 @@ namespace ExtraCommands.Tests
 		}
 
 		[Fact]
-		public void RawModeWritesTheCalledCommandAndRefusesVariableValues()
+		public void RawModeWritesTheCalledCommandAtItsIndentAndRefusesVariableValues()
 		{
 			using var host = new Host(3019, "3019\t1\t48,10110,6,1,0,7\tabc");
 			host.Get<CheckBox>("check_raw").Checked = true;
@@ -96,7 +96,7 @@ namespace ExtraCommands.Tests
 			Assert.Null(host.Ok());
 			Assert.Equal(Errors(host)[6], host.Messages.Single());
 			host.Get<TextBox>("textBox_fixed").Text = "7,8";
-			Assert.Equal("10110\t0\t7,8\tabc\n", host.Ok());
+			Assert.Equal("10110\t1\t7,8\tabc\n", host.Ok());
 		}
 
 		[Theory]
@@ -131,6 +131,7 @@ namespace ExtraCommands.Tests
 			// code 10110, indent 0, "あa" in Shift-JIS, parameters 1, 300, -1
 			Clipboard.SetData("Format566", new MemoryStream(new byte[] { 0, 0, 0, 0, 0xCE, 0x7E, 0, 3, 0x82, 0xA0, 0x61,
 				3, 1, 0x82, 0x2C, 0x8F, 0xFF, 0xFF, 0xFF, 0x7F }));
+			host.Get<RadioButton>("radio_code_var").Checked = true;   // a loaded code is fixed again
 			load.PerformClick();
 			Assert.Equal(10110, host.Get<NumericUpDownDial>("dial_code").Value);
 			Assert.Equal("あa", host.Get<TextBox>("textBox_strarg").Text);
