@@ -1,6 +1,7 @@
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using cmdcs;
 using EditorHost;
@@ -149,6 +150,34 @@ namespace ExtraCommands.Tests
 			var p = host.Get<Control>(panel);
 			Assert.Equal(firstText, Host.Get<TextBox>(p, first).Text);
 			Assert.Equal(lastText, Host.Get<TextBox>(p, last).Text);
+		}
+
+		[Fact]
+		public void DescriptionOperandShowsTheEntryOfItsIdAtOnce()
+		{
+			using var host = NewCommand();
+			host.Get<ListBox>("listBox_op_ac").SelectedIndex = 6;
+			var panel = host.Get<Control>("op_ac_desc");
+			Assert.Equal(("アレックス", "アレックスの説明"), (Host.Get<TextBox>(panel, "textBox_constant").Text, Host.Get<TextBox>(panel, "textBox_desc").Text));
+			Host.Get<ListBox>(panel, "listBox_nameList").SelectedIndex = 1;   // another kind, the same ID
+			Assert.Equal(("ヒール", "ヒールの説明"), (Host.Get<TextBox>(panel, "textBox_constant").Text, Host.Get<TextBox>(panel, "textBox_desc").Text));
+		}
+
+		[Fact]
+		public void AClickOnAFolderOfTheFileTreeListsItsFiles()
+		{
+			using var host = NewCommand();
+			Directory.CreateDirectory(Path.Combine(host.GameFolder, "Text", "Sub"));
+			File.WriteAllText(Path.Combine(host.GameFolder, "Text", "Sub", "inner.txt"), "x");
+			host.Get<ListBox>("listBox_op_ac").SelectedIndex = 13;
+			var panel = host.Get<Control>("op_ac_file");
+			Host.Get<Button>(panel, "button_updateFiles").PerformClick();
+			var tree = Host.Get<TreeView>(panel, "treeView");
+			var sub = tree.Nodes[0].Nodes.Cast<TreeNode>().Single(n => n.Text.StartsWith("Text")).Nodes[0];
+			typeof(TreeView).GetMethod("OnNodeMouseClick", BindingFlags.Instance | BindingFlags.NonPublic)
+				.Invoke(tree, new object[] { new TreeNodeMouseClickEventArgs(sub, MouseButtons.Left, 1, 0, 0) });
+			Host.Get<ListView>(panel, "listView").Items[0].Selected = true;
+			Assert.Equal("3020\t0\t0,1,0,3072,9,1,0\tSub\\\\inner\n", host.Ok());
 		}
 
 		[Fact]

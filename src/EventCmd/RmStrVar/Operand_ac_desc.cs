@@ -145,7 +145,11 @@ namespace ExtraCommands.EventCmd.RmStrVar
 				else
 					coloredPanel_sd.Visible = false;
 
+				int val = dial_constant.Value;
 				dial_constant.Value = operands.value_constant[selectedName];
+				// Setting the value it already has raises nothing; the boxes are filled by ValueChanged.
+				if (val == dial_constant.Value)
+					dial_constant.OnValueChanged(new EventArgs());
 				dial_search.Value = operands.constant_search_id[selectedName];
 				dial_v.Value = operands.value_variable[selectedName];
 				dial_vid.Value = operands.value_variableID[selectedName];

@@ -33,10 +33,10 @@ namespace ExtraCommands.EventCmd.RmStrVar
 				// あと、これはNodeMouseClickでないと、ツリーを折り畳むと例外発生がする
 				this.treeView.NodeMouseClick += (o, e) => {
 					// While ignoreSelect is set, clearing the selection does not rebuild the file
-					// list. Putting the same node back then raises AfterSelect once, with the real
-					// node.
+					// list. Selecting the clicked node (under Mono SelectedNode may not have followed
+					// the click yet) then raises AfterSelect once, with the real node.
 					this.ignoreSelect = true;
-					TreeNode tempSelectedNode = this.treeView.SelectedNode;
+					TreeNode tempSelectedNode = e.Node;
 					this.treeView.SelectedNode = null;
 					this.ignoreSelect = false;
 					this.treeView.SelectedNode = tempSelectedNode;

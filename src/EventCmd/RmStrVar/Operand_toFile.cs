@@ -57,7 +57,7 @@ namespace ExtraCommands.EventCmd.RmStrVar
 			treeView.NodeMouseClick += (o, e) =>
 			{
 				ignoreSelect = true;
-				var selectedNode = treeView.SelectedNode;
+				var selectedNode = e.Node;
 				treeView.SelectedNode = null;
 				ignoreSelect = false;
 
