@@ -61,6 +61,7 @@ namespace ExtraCommands.Tests
 		[InlineData("12010\t0\t3,500,1,0,0,0\t")]      // money
 		[InlineData("12010\t0\t10,90,1,0,0,0\t")]      // timer
 		[InlineData("12010\t0\t4,3,1,2,0,0\t")]        // item
+		[InlineData("12010\t0\t4,10,0,1,0,0\t")]       // item from a variable past the number of items
 		[InlineData("12010\t0\t5,2,2,10,0,0\t")]       // actor (level >= 10)
 		[InlineData("12010\t0\t6,3,2,0,0,0\t")]        // event
 		[InlineData("12010\t0\t7,2,0,0,0,0\t")]        // vehicle

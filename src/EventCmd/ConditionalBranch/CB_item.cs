@@ -26,6 +26,8 @@ namespace ExtraCommands.EventCmd.ConditionalBranch
 
             CommonClass.HighlightedControl(textBox_search);
             combo.Items.AddRange(list_withID.ToArray());
+            // The item count bounds only a constant ID; a variable keeps the designer's maximum.
+            int variableMax = dial.MaximumValue;
             dial.MaximumValue = list.Count;
 
             RadioButton[] radios_constvar = { radio_constant, radio_variable, radio_variableID };
@@ -42,7 +44,11 @@ namespace ExtraCommands.EventCmd.ConditionalBranch
                 idType = evc_[3].Between(0, 2) ? evc_[3] : 0;
             }
 
-            foreach (var radio in radios_constvar) radio.CheckedChanged += (o, e) => { nv(); };
+            foreach (var radio in radios_constvar) radio.CheckedChanged += (o, e) =>
+            {
+                nv();
+                dial.MaximumValue = radio_constant.Checked ? list.Count : variableMax;
+            };
 
             textBox_search.TextChanged += (o, e) =>
             {
