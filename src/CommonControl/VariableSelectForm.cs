@@ -609,13 +609,6 @@ namespace ExtraCommands.CommonControl {
                     }
                 }
             
-                dial_search1.MaximumValue = tempVarList.Count;
-                dial_search2.MaximumValue = tempVarList.Count;
-                // Compared with the old count, so this has to run before varList is replaced. An
-                // upper bound that sat at the old end moves to the new end.
-                if (dial_search2.Value == varList.Count) {
-                    dial_search2.Value = tempVarList.Count;
-                }
                 varList = tempVarList;
                 UpdateVarNumMax();
 
@@ -1235,6 +1228,14 @@ namespace ExtraCommands.CommonControl {
         public void UpdateVarNumMax() {
             label_max.Text = string.Format("{0}{1}", label_max_prefix, varList.Count);
             dial_max.Value = varList.Count;
+            // The search range follows the number of names: compared with the old count (the
+            // dials' maximum), an upper bound that sat at the old end moves to the new end.
+            bool searchToEnd = dial_search2.Value == dial_search2.MaximumValue;
+            dial_search1.MaximumValue = varList.Count;
+            dial_search2.MaximumValue = varList.Count;
+            if (searchToEnd) {
+                dial_search2.Value = varList.Count;
+            }
         }
 
 

@@ -1,5 +1,6 @@
 using System.Collections.Generic;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using cmdcs.Rm2k3;
 using ExtraCommands.CommonControl;
@@ -18,6 +19,17 @@ namespace ExtraCommands.Tests
 			if (name != null) Host.Get<TextBox>(f, "textBox_name").Text = name;
 			Host.Get<Button>(f, "button_OK").PerformClick();
 			return true;
+		}
+
+		/// <summary>Names the IDs from..to of the picker by the rule in its auto-naming window.</summary>
+		static void AutoName(Form f, int from, int to, string rule)
+		{
+			Host.Get<Button>(f, "button_autoname").PerformClick();
+			var auto = Host.Get<Variable_AutoName>(f, "form_autoname");
+			auto.dial_to.Value = to;
+			auto.dial_from.Value = from;
+			Host.Get<TextBox>(auto, "textBox_rule").Text = rule;
+			Host.Get<Button>(auto, "button_Apply").PerformClick();
 		}
 
 		static void Blank(NameList list, int count) => list.Reset(Enumerable.Range(1, count).Select(i => (i, "")));
@@ -82,16 +94,38 @@ namespace ExtraCommands.Tests
 			host.OnModal = f =>
 			{
 				if (!(f is VariableSelectForm)) return false;
-				Host.Get<Button>(f, "button_autoname").PerformClick();
-				var auto = Host.Get<Variable_AutoName>(f, "form_autoname");
-				auto.dial_from.Value = 2;
-				auto.dial_to.Value = 4;
-				Host.Get<TextBox>(auto, "textBox_rule").Text = "日{id}-{num1}";
-				Host.Get<Button>(auto, "button_Apply").PerformClick();
+				AutoName(f, 2, 4, "日{id}-{num1}");
 				return Pick(f, 1);
 			};
 			host.Get<VSelectButton>("vSelect_date").PerformClick();
 			Assert.Equal(new[] { "", "日2-1", "日3-2", "日4-3", "" }, Enumerable.Range(0, 5).Select(i => Project.Variable.ByIndex(i).Name));
+		}
+
+		[Fact]
+		public void SearchRangeFollowsTheNumberOfNamesAfterUndoAndAutoNaming()
+		{
+			using var host = new Host(3001);
+			Blank(Project.Variable, 10);
+			var found = new List<int>();
+			host.OnModal = f =>
+			{
+				if (!(f is VariableSelectForm)) return false;
+				void Search(string text)
+				{
+					Host.Get<TextBox>(f, "textBox_search").Text = text;
+					Host.Get<Button>(f, "button_search").PerformClick();
+					found.AddRange(Host.Get<List<int>>(f, "searchResult"));
+				}
+				Host.Get<NumericUpDownDial>(f, "dial_max").Value = 20;
+				Host.Get<Button>(f, "button_SetMax").PerformClick();
+				typeof(Control).GetMethod("OnKeyDown", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(f, new object[] { new KeyEventArgs(Keys.Control | Keys.Z) });
+				Search("");   // the unnamed names of 1..10, not 1..20
+				AutoName(f, 11, 12, "Ext{id}");
+				Search("Ext12");
+				return Pick(f, 1);
+			};
+			host.Get<VSelectButton>("vSelect_date").PerformClick();
+			Assert.Equal(Enumerable.Range(1, 10).Append(12), found);
 		}
 
 		[Fact]
