@@ -83,45 +83,64 @@ namespace ExtraCommands
 		public static List<string> GetDatabaseList(int chunk, int field) => ReadLcfList("RPG_RT.ldb", chunk, field);
 
 		/// <summary>
-		/// ゲームフォルダの file (BER の長さと見出し文字列, 続いてデータ) から配列を読み,
-		/// 各項目の欄 field の文字列を ID 順に返す. chunk が 0 以上なら最上位チャンク (ID, サイズ, データ) からその番号のものを探す.
-		/// 配列は BER の個数, 項目ごとに BER の ID と欄 (BER の欄番号, BER のサイズ, データ) が欄番号 0 まで続く
+		/// ゲームフォルダの file の配列 (chunk が 0 以上ならそのチャンクのもの) から, 各項目の欄 field の文字列を ID 順に返す
 		/// </summary>
 		static List<string> ReadLcfList(string file, int chunk, int field)
 		{
-			var list = new List<string>();
+			byte[] b = ReadLcf(file, chunk, out int pos);
+			return b == null ? new List<string>() : ByID(ReadLcfArray(b, ref pos, field));
+		}
+
+		/// <summary>
+		/// ゲームフォルダの file (BER の長さと見出し文字列, 続いてデータ) を読み, pos を見出しの後ろに置く.
+		/// chunk が 0 以上なら最上位チャンク (ID, サイズ, データ) からその番号のものを探し, pos をそのデータに置く.
+		/// ファイルかチャンクがなければ null
+		/// </summary>
+		public static byte[] ReadLcf(string file, int chunk, out int pos)
+		{
+			pos = 0;
 			string path = Path.Combine(Project.Path, file);
-			if (!File.Exists(path)) return list;
+			if (!File.Exists(path)) return null;
 			byte[] b = File.ReadAllBytes(path);
-			int pos = 0;
 			int header = ReadBER(b, ref pos);
 			pos += header;
 			if (chunk >= 0)
 			{
 				while (true)
 				{
-					if (pos >= b.Length) return list;
+					if (pos >= b.Length) return null;
 					int id = ReadBER(b, ref pos), size = ReadBER(b, ref pos);
 					if (id == chunk) break;
 					pos += size;
 				}
 			}
+			return b;
+		}
+
+		/// <summary>
+		/// pos の配列 (BER の個数, 項目ごとに BER の ID と欄 (BER の欄番号, BER のサイズ, データ) が欄番号 0 まで続く) を読み,
+		/// 各項目の ID と欄 field の文字列 (なければ空文字列) を返す. pos は配列の後ろへ進む
+		/// </summary>
+		public static List<(int id, string text)> ReadLcfArray(byte[] b, ref int pos, int field)
+		{
+			var items = new List<(int, string)>();
 			int count = ReadBER(b, ref pos);
 			for (int n = 0; n < count; n++)
 			{
 				int id = ReadBER(b, ref pos);
-				while (list.Count < id) list.Add("");
+				string text = "";
 				for (int f; (f = ReadBER(b, ref pos)) != 0;)
 				{
 					int size = ReadBER(b, ref pos);
-					if (f == field && id >= 1) list[id - 1] = Encode.GetString(b, pos, size);
+					if (f == field) text = Encode.GetString(b, pos, size);
 					pos += size;
 				}
+				items.Add((id, text));
 			}
-			return list;
+			return items;
 		}
 
-		static int ReadBER(byte[] b, ref int pos)
+		public static int ReadBER(byte[] b, ref int pos)
 		{
 			int length = 0;
 			int value = GetFirstBERToInt(b, pos, ref length);

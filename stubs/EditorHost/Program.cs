@@ -48,6 +48,28 @@ namespace EditorHost
 			// The editor holds the variable and switch names of the game's database.
 			Project.Variable.Reset(ExtraCommands.CommonClass.GetDatabaseList(0x18, 0x01).Select((name, i) => (i + 1, name)));
 			Project.Switch.Reset(ExtraCommands.CommonClass.GetDatabaseList(0x17, 0x01).Select((name, i) => (i + 1, name)));
+			// String variable names are not in the game folder; the editor never holds an empty list.
+			Project.Strvar.Reset(new[] { (1, "") });
+			// The editor holds the map selected in its map tree, with that map's events.
+			Project.SelectedMap = new Map();
+			foreach (var (id, name) in SelectedMapEvents())
+				Project.SelectedMap.MapEventList.All.Add(new MapEvent { Id = id, Name = name });
+		}
+
+		/// <summary>
+		/// RPG_RT.lmt holds the maps, their order (a count, then the IDs) and the ID of the selected map;
+		/// that map's MapNNNN.lmu holds its events in chunk 0x51, names in field 0x01. No file, no events.
+		/// </summary>
+		static IEnumerable<(int id, string name)> SelectedMapEvents()
+		{
+			byte[] tree = ExtraCommands.CommonClass.ReadLcf("RPG_RT.lmt", -1, out int pos);
+			if (tree == null) return new (int, string)[0];
+			ExtraCommands.CommonClass.ReadLcfArray(tree, ref pos, 0x01);
+			for (int n = ExtraCommands.CommonClass.ReadBER(tree, ref pos); n > 0; n--)
+				ExtraCommands.CommonClass.ReadBER(tree, ref pos);
+			int map = ExtraCommands.CommonClass.ReadBER(tree, ref pos);
+			byte[] unit = ExtraCommands.CommonClass.ReadLcf($"Map{map:D4}.lmu", 0x51, out pos);
+			return unit == null ? new (int, string)[0] : ExtraCommands.CommonClass.ReadLcfArray(unit, ref pos, 0x01);
 		}
 
 		/// <summary>Loads the plug-in from the host's folder, as the editor does.</summary>

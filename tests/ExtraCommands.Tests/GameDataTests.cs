@@ -39,8 +39,11 @@ namespace ExtraCommands.Tests
 				.Concat(Chunk(0x0D, Entries((1, "薬草", "HPを回復"), (2, "毒消し", "毒を治す"), (4, "エーテル", "MPを回復"))))
 				.Concat(Chunk(0x17, Entries((1, "扉が開いた", null))))
 				.Concat(Chunk(0x18, Entries((1, "所持金", null), (3, "歩数", null)))).ToArray());
+			// the maps, their order (a count, then the IDs), then the map selected in the editor: 3
 			File.WriteAllBytes(Path.Combine(folder, "RPG_RT.lmt"), Sized(Encode.GetBytes("LcfMapTree"))
-				.Concat(Entries((0, "ゲーム", null), (1, "村", null), (3, "洞窟", null))).ToArray());
+				.Concat(Entries((0, "ゲーム", null), (1, "村", null), (3, "洞窟", null))).Concat(new byte[] { 3, 0, 1, 3, 3 }).ToArray());
+			File.WriteAllBytes(Path.Combine(folder, "Map0003.lmu"), Sized(Encode.GetBytes("LcfMapUnit"))
+				.Concat(Chunk(0x01, Ber(1))).Concat(Chunk(0x51, Entries((1, "村人", null), (2, "宝箱", null)))).ToArray());
 			return folder;
 		}
 
@@ -57,9 +60,9 @@ namespace ExtraCommands.Tests
 			// The host loads the variable and switch names from the database, as the editor holds them.
 			Assert.Equal(new[] { "所持金", "", "歩数" }, GetGameData_NameList(NameType.v));
 			Assert.Equal(new[] { "扉が開いた" }, GetGameData_NameList(NameType.s));
-			Project.SelectedMap = new Map();
-			Project.SelectedMap.MapEventList.All.Add(new MapEvent { Id = 2, Name = "宝箱" });
-			Assert.Equal(new[] { "", "宝箱" }, GetGameData_NameList(NameType.mev));
+			// It reads the events of the map selected in the map tree, and opens the project with one string variable.
+			Assert.Equal(new[] { "村人", "宝箱" }, GetGameData_NameList(NameType.mev));
+			Assert.Equal(new[] { "" }, GetGameData_NameList(NameType.t));
 			Directory.Delete(folder, true);
 		}
 
@@ -72,6 +75,7 @@ namespace ExtraCommands.Tests
 			Assert.Empty(GetGameData_NameList(NameType.skill));
 			Assert.Empty(GetGameData_DescList(NameType.skill));
 			Assert.Empty(GetGameData_NameList(NameType.map));
+			Assert.Empty(Project.SelectedMap.MapEventList.All);
 			Assert.Equal(0, Project.Variable.Count);
 			Directory.Delete(folder, true);
 		}
