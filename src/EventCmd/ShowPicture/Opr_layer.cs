@@ -54,17 +54,18 @@ namespace ExtraCommands.EventCmd.ShowPicture
 
         public void LoadOperands()
         {
+            // Each list is set before its box: the box's handler stores the list's selection.
             ShowPicture.operandListSuspended = true;
             if (ShowPicture.Operands.layer_map > 0)
             {
-                checkBox1.Checked = true;
                 listBox1.SelectedIndex = ShowPicture.Operands.layer_map - 1;
+                checkBox1.Checked = true;
             }
             else checkBox1.Checked = false;
             if (ShowPicture.Operands.layer_battle > 0)
             {
-                checkBox2.Checked = true;
                 listBox2.SelectedIndex = ShowPicture.Operands.layer_battle - 1;
+                checkBox2.Checked = true;
             }
             else checkBox2.Checked = false;
             ShowPicture.operandListSuspended = false;

@@ -737,7 +737,6 @@ namespace ExtraCommands.EventCmd.ShowPicture
 			ListIndex = 0;
 		}
 
-		public static int ucnt = 0;
 		public static bool operandListSuspended = false;
 		public static string RTP = "";
 
@@ -1177,9 +1176,7 @@ namespace ExtraCommands.EventCmd.ShowPicture
 
 		public void UpdateListItem(int idx)
 		{
-			group_temp.LabelText = (ucnt++).ToString();
-
-			// When set, rows are not rebuilt, but the counter above still advances.
+			// When set, rows are not rebuilt.
 			if (operandListSuspended)
 				return;
 
