@@ -197,8 +197,9 @@ namespace ExtraCommands.EventCmd.ConditionalBranch
 
                 // Restores this type's saved value, operator and search text into the shared
                 // controls.
+                (ValueType == 0 ? radio_v_const : ValueType == 1 ? radio_v_var : radio_v_varid).Checked = true;
                 dial_level_hp.Value = Value;
-                dial_skill.Value = Value;
+                if (index >= 4) dial_skill.Value = Value;
                 combo_opr.SelectedIndex = CompOpr;
                 textBox_search.Text = SearchString;
 
@@ -266,10 +267,10 @@ namespace ExtraCommands.EventCmd.ConditionalBranch
 
             if (radio_constant.Checked) dial_actor.Value = actor;
             else dial.Value = actor;
-            // Both dials get the loaded number, and each writes it into the same slot of the
-            // current type.
+            // The loaded number goes into the slot of the current type, through the skill dial
+            // too for the skill, item and state types.
             dial_level_hp.Value = item_num;
-            dial_skill.Value = item_num;
+            if (cbcase >= 4) dial_skill.Value = item_num;
             textBox_name.Text = name;
 
             GetValue += (int ElseEnabled) =>
