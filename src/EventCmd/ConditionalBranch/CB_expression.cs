@@ -866,7 +866,7 @@ namespace ExtraCommands.EventCmd.ConditionalBranch
             // and ".." are matched whole.
             Regex oprPattern = new Regex(@"(\|\||\&\&|(\+|\-|\*|\/|\%|\~|\||\&|\^|<<?|>>?|\!|=)=?|\.\.?|\?|\:|\(|\)|\[|\]|\,)");
             Regex words = new Regex(@"[^\s\t\n\+\-\*\/\%\!\~\=\|\&\^<>\.\?\:\(\)\[\]\,]+");
-            Regex intstr = new Regex(@"([0123456789_]+|0x[0123456789abcdef_]+)");
+            Regex intstr = new Regex(@"(0x[0123456789abcdef_]+|[0123456789_]+)");
 
 
             int pos = 0;
@@ -1445,10 +1445,11 @@ namespace ExtraCommands.EventCmd.ConditionalBranch
                 }
                 else if (e_.id == 19)
                 {
-                    // A count of 128 or more children is written as four little-endian bytes in
-                    // place of the single count byte.
+                    // A count of 128 or more children is written as a count byte of 128 followed
+                    // by four little-endian bytes holding the count.
                     if (e_.child.Count >= 128)
                     {
+                        arr.Add(128);
                         arr.Add((byte)e_.child.Count.BitDiv(0, 7));
                         arr.Add((byte)e_.child.Count.BitDiv(8, 15));
                         arr.Add((byte)e_.child.Count.BitDiv(16, 23));
