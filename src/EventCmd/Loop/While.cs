@@ -105,9 +105,9 @@ namespace ExtraCommands.EventCmd.Loop
                 || combo_opr.SelectedIndex < 0)
                 return;
             string x = oprs[combo_opr.SelectedIndex];
-            // A negative value selects the Self form, and its magnitude is shown. Literals print
+            // A negative ID selects the Self form, and its magnitude is shown. Literals print
             // as they are, while IDs are padded to four digits, e.g. 12 becomes "0012".
-            if (dial_a.Value < 0)
+            if (dial_a.Value < 0 && combo_a.SelectedIndex != 0)
             {
                 x = x.Replace("{a}", types_self[combo_a.SelectedIndex]);
                 string ne =
@@ -128,7 +128,7 @@ namespace ExtraCommands.EventCmd.Loop
                 x = x.Replace("n", ne);
             }
             // A is fully substituted before {b} is expanded, so B's "n" never receives A's number.
-            if (dial_b.Value < 0)
+            if (dial_b.Value < 0 && combo_b.SelectedIndex != 0)
             {
                 x = x.Replace("{b}", types_self[combo_b.SelectedIndex]);
                 string ne =
