@@ -379,7 +379,7 @@ namespace ExtraCommands.EventCmd.RmStrVar
                             r.Select(node.beginIndex, node.length);
 
                             r.SelectionColor = Color.White;
-                            r.SelectionBackColor = RevolveColor(i, node.nest - idepth);
+                            r.SelectionBackColor = RevolveColor(i, Math.Max(0, node.nest - idepth));
 
                             i++;
                         }
