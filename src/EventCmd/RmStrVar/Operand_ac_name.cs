@@ -195,11 +195,13 @@ namespace ExtraCommands.EventCmd.RmStrVar
 					// and textBox_constant would keep the previous type's name.
 					dial_constant.OnValueChanged(new EventArgs());
 				}
+				bool searchByName = operands.constant_search_which[selectedName];
 				dial_search.Value = operands.constant_search_id[selectedName];
 				dial_v.Value = operands.value_variable[selectedName];
 				dial_vid.Value = operands.value_variableID[selectedName];
 				textBox_search.Text = operands.constant_search_str[selectedName];
-				UpdateSearchList(operands.constant_search_which[selectedName] ? UpdateType.name : UpdateType.id);
+				operands.constant_search_which[selectedName] = searchByName;
+				UpdateSearchList(searchByName ? UpdateType.name : UpdateType.id);
 			};
 			radio_constant.CheckedChanged += (o, e) =>
 			{
