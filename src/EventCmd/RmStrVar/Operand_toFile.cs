@@ -114,7 +114,7 @@ namespace ExtraCommands.EventCmd.RmStrVar
 				}
 				else
 				{
-					if (lastSelectedIndex >= 0)
+					if (lastSelectedIndex >= 0 && lastSelectedIndex < listView.Items.Count)
 					{
 						listView.Items[lastSelectedIndex].Selected = true;
 					}
@@ -335,7 +335,7 @@ namespace ExtraCommands.EventCmd.RmStrVar
 				nodes[nodes.Count - 1].Tag = dirName;
 				if (isFolder)
 				{
-					if (new DirectoryInfo(dirName).FullName == target.FullName)
+					if (new DirectoryInfo(cmdcs.Rm2k3.Project.Path + dirName).FullName == target.FullName)
 					{
 						treeView.SelectedNode = nodes[nodes.Count - 1];
 					}
