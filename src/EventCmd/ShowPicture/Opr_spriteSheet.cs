@@ -159,7 +159,9 @@ namespace ExtraCommands.EventCmd.ShowPicture
 			// animated branch still has a sub-choice shown.
 			if (!radio_cell_anime_range.Checked && !radio_cell_anime_all.Checked)
 			{
+				var storedCellType = ShowPicture.Operands.spriteSheet_cellType;
 				radio_cell_anime_range.Checked = true;
+				ShowPicture.Operands.spriteSheet_cellType = storedCellType;
 			}
 			dial_cell_anime_beg.Value = ShowPicture.Operands.spriteSheet_rangeAnim_beg;
 			dial_cell_anime_end.Value = ShowPicture.Operands.spriteSheet_rangeAnim_end;
