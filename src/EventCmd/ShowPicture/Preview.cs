@@ -794,10 +794,18 @@ namespace ExtraCommands.EventCmd.ShowPicture
 			{
 				// The cell is cut out before flipping so that only that cell is mirrored. The
 				// source rectangle then starts at 0,0.
-				Bitmap rev = w.img.Clone(new Rectangle(cell_x, cell_y, w_w, w_h), PixelFormat.Format32bppArgb);
-				RotateFlipType rft = w.hrev ? (w.vrev ? RotateFlipType.RotateNoneFlipXY : RotateFlipType.RotateNoneFlipX) : (w.vrev ? RotateFlipType.RotateNoneFlipY : RotateFlipType.RotateNoneFlipNone);
-				rev.RotateFlip(rft);
-				target.DrawImage(rev, destRect, 0, 0, w_w, w_h, GraphicsUnit.Pixel, imgAtrr);
+				Rectangle srcRect = new Rectangle(cell_x, cell_y, w_w, w_h);
+				if (!new Rectangle(0, 0, w.img.Width, w.img.Height).Contains(srcRect))
+				{
+					imgAtrr.Dispose();
+					return;
+				}
+				using (Bitmap rev = w.img.Clone(srcRect, PixelFormat.Format32bppArgb))
+				{
+					RotateFlipType rft = w.hrev ? (w.vrev ? RotateFlipType.RotateNoneFlipXY : RotateFlipType.RotateNoneFlipX) : (w.vrev ? RotateFlipType.RotateNoneFlipY : RotateFlipType.RotateNoneFlipNone);
+					rev.RotateFlip(rft);
+					target.DrawImage(rev, destRect, 0, 0, w_w, w_h, GraphicsUnit.Pixel, imgAtrr);
+				}
 			}
 			else
 				target.DrawImage(w.img, destRect, cell_x, cell_y, w_w, w_h, GraphicsUnit.Pixel, imgAtrr);
