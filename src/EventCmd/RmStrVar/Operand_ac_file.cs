@@ -74,7 +74,7 @@ namespace ExtraCommands.EventCmd.RmStrVar
 					if (listView.SelectedIndices.Count > 0) {
 						lastSelectedIndex = listView.SelectedIndices[0];
 					} else {
-						if (lastSelectedIndex >= 0) listView.Items[lastSelectedIndex].Selected = true;
+						if (lastSelectedIndex >= 0 && lastSelectedIndex < listView.Items.Count) listView.Items[lastSelectedIndex].Selected = true;
 					}
 				};
 				listView.SelectedIndexChanged += (o, e) => {
@@ -219,7 +219,7 @@ namespace ExtraCommands.EventCmd.RmStrVar
 				nodes[nodes.Count - 1].Tag = subDirPath;
 
 				if (isFolder) {
-					if (new DirectoryInfo(subDirPath).FullName == target.FullName) {
+					if (new DirectoryInfo(Rm2k3.Project.Path + subDirPath).FullName == target.FullName) {
 						treeView.SelectedNode = nodes[nodes.Count - 1];
 					}
 				} else {
