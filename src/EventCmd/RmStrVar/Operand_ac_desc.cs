@@ -150,12 +150,14 @@ namespace ExtraCommands.EventCmd.RmStrVar
 				// Setting the value it already has raises nothing; the boxes are filled by ValueChanged.
 				if (val == dial_constant.Value)
 					dial_constant.OnValueChanged(new EventArgs());
+				bool searchByName = operands.constant_search_which[selectedName];
 				dial_search.Value = operands.constant_search_id[selectedName];
 				dial_v.Value = operands.value_variable[selectedName];
 				dial_vid.Value = operands.value_variableID[selectedName];
 				textBox_search.Text = operands.constant_search_str[selectedName];
+				operands.constant_search_which[selectedName] = searchByName;
 				// Convert.ToInt32 maps false to 0 (id) and true to 1 (name), matching UpdateType.
-				UpdateSearchList((UpdateType)Convert.ToInt32(operands.constant_search_which[selectedName]));
+				UpdateSearchList((UpdateType)Convert.ToInt32(searchByName));
 			});
 
 			radio_constant.CheckedChanged += (object o, EventArgs e) =>
