@@ -1,5 +1,7 @@
 using System;
+using System.Linq;
 using System.Windows.Forms;
+using ExtraCommands.CommonControl;
 using ExtraCommands.EventCmd.ConditionalBranch;
 using Xunit;
 
@@ -74,6 +76,25 @@ namespace ExtraCommands.Tests
 		}
 
 		[Fact]
+		public void ActorPageKeepsTheValueAndValueKindOfEachCompareType()
+		{
+			using var host = new Host(GameDataTests.WriteGame(), 12010, "12010\t0\t5,1,2,50,0,0\t", "10\t1\t\t", "22011\t0\t\t");
+			T Find<T>(string name) => (T)(object)host.Form.Dialog.Controls.Find(name, true)[0];
+			var type = Find<ComboBox>("combo_type");
+			type.SelectedIndex = 5;   // item: its own ID, not the level 50 cut to the number of items
+			Assert.Equal(1, Find<NumericUpDownDial>("dial_skill").Value);
+			type.SelectedIndex = 2;
+			Find<RadioButton>("radio_v_var").Checked = true;
+			type.SelectedIndex = 3;   // HP starts as a constant of its own
+			Find<RadioButton>("radio_v_var").Checked = true;
+			Find<NumericUpDownDial>("dial_level_hp").Value = 5;
+			type.SelectedIndex = 2;
+			Assert.Equal((50, true), (Find<NumericUpDownDial>("dial_level_hp").Value, Find<RadioButton>("radio_v_var").Checked));
+			type.SelectedIndex = 3;
+			Assert.Equal($"12010\t0\t16,0,0,0,0,0,{Expr("actor[1].hp >= v[5]")}\t\n" + End, host.Ok());
+		}
+
+		[Fact]
 		public void HeadsWrittenAsExpressionsAndPagesThatOnlyMakeNewHeads()
 		{
 			using (var host = new Host(12010, "12010\t0\t2,90,0,0,0,0\t", "10\t1\t\t", "22011\t0\t\t"))
@@ -110,6 +131,9 @@ namespace ExtraCommands.Tests
 			Assert.Equal(new[] { 0x0101083A, 0x0301 }, CB_expression.StringToArgs("v[1] == 3"));
 			var nodes = CB_expression.BytesToExpr(CB_expression.ExprToBytes(CB_expression.StringToExpr("(1 - 2) * -v[v[3]] >= sys.money && actor[2].hp < 300", false)));
 			Assert.Equal("(1 - 2) * -v[v[3]] >= sys.money && actor[2].hp < 300", CB_expression.ExprToString(nodes[0]));
+			// a hexadecimal literal, and an array of 128 elements or more, whose count takes a marker and four bytes
+			foreach (string text in new[] { "v[1] == 0x1f", "[" + string.Join(", ", Enumerable.Range(1, 130)) + "][129]" })
+				Assert.Equal(text, CB_expression.ExprToString(CB_expression.BytesToExpr(CB_expression.ExprToBytes(CB_expression.StringToExpr(text, false)))[0]));
 		}
 
 		[Theory]

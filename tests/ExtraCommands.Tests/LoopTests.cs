@@ -61,6 +61,9 @@ namespace ExtraCommands.Tests
 			Assert.Equal("SelfV[0003] : 要素の値, SelfV[0004] : 要素の番号", host.Get<Label>("label_index").Text);
 			Kind<TextBox>(host, 5, "textBox1").Text = "1, v[2], v[v[3]]";
 			Assert.Equal("1 番目の要素 (全 3 個)", Kind<Label>(host, 5, "label_elm").Text);
+			// negative numbers written as they are, the lowest one too
+			using var literals = new Host(12210, "12210\t0\t4,0,-2147483648,-5,0\t", "22210\t0\t4,0,-2147483648,-5,0\t");
+			Assert.Equal("-2147483648 ≧ -5 の間繰り返す", Kind<Label>(literals, 4, "label_condition").Text.TrimEnd());
 		}
 
 		[Fact]

@@ -83,6 +83,8 @@ namespace ExtraCommands.Tests
 		public static IEnumerable<object[]> Operands => new[]
 		{
 			new object[] { 0, "op_ac_constant", new object[] { "textBox", "あいv", "check_min", true, "dial_min", 3, "check_extract", true }, "0,1,0,262144,5,3,0\tあいv" },
+			// highlighted, with \v[ left open on the lines above
+			new object[] { 0, "op_ac_constant", new object[] { "check_highlight", true, "textBox", "\\v[\n\\v[\n\\v[1]" }, "0,1,0,0,13,0,0\t\\\\v[\\n\\\\v[\\n\\\\v[1]" },
 			new object[] { 1, "op_ac_variable", new object[] { "radio_variableID", true, "dial_variableID", 7 }, "32,1,0,0,7,0,0\t" },
 			new object[] { 2, "op_ac_cat", new object[] { "check_v1", true, "text_v1", "あ", "check_v2", true, "radio_v2_var", true, "dial_v2_var", 5 }, "256,1,0,1536,2,5,0\tあ" },
 			new object[] { 3, "op_ac_number", new object[] { "radio_variable", true, "dial_variable", 9, "check_min", true, "dial_min", 3 }, "16,1,0,256,9,3,0\t" },
@@ -178,6 +180,37 @@ namespace ExtraCommands.Tests
 				.Invoke(tree, new object[] { new TreeNodeMouseClickEventArgs(sub, MouseButtons.Left, 1, 0, 0) });
 			Host.Get<ListView>(panel, "listView").Items[0].Selected = true;
 			Assert.Equal("3020\t0\t0,1,0,3072,9,1,0\tSub\\\\inner\n", host.Ok());
+		}
+
+		[Theory]
+		[InlineData("op_ac_file")]
+		[InlineData("op_toFile")]
+		public void FileTreesSelectTheNamedFolderAndKeepAFileChosenAfterAFolderChange(string panelName)
+		{
+			using var host = NewCommand();
+			string text = Path.Combine(host.GameFolder, "Text");
+			Directory.CreateDirectory(Path.Combine(text, "Sub"));
+			foreach (string name in new[] { "a", "b", "c" }) File.WriteAllText(Path.Combine(text, name + ".txt"), name);
+			File.WriteAllText(Path.Combine(text, "Sub", "inner.txt"), "x");
+			if (panelName == "op_ac_file") host.Get<ListBox>("listBox_op_ac").SelectedIndex = 13;
+			else
+			{
+				host.Get<RadioButton>("radio_operation3").Checked = true;
+				host.Get<ComboBox>("combo_operation").SelectedIndex = 6;
+			}
+			var panel = host.Get<Control>(panelName);
+			Host.Get<TextBox>(panel, "textBox_filename").Text = "Sub\\";
+			Host.Get<Button>(panel, "button_updateFiles").PerformClick();
+			var tree = Host.Get<TreeView>(panel, "treeView");
+			Assert.Equal("Text\\Sub\\", tree.SelectedNode?.Tag);
+			void Click(TreeNode node) => typeof(TreeView).GetMethod("OnNodeMouseClick", BindingFlags.Instance | BindingFlags.NonPublic)
+				.Invoke(tree, new object[] { new TreeNodeMouseClickEventArgs(node, MouseButtons.Left, 1, 0, 0) });
+			Click(tree.SelectedNode.Parent);
+			var list = Host.Get<ListView>(panel, "listView");
+			list.Items[2].Selected = true;
+			Click(tree.SelectedNode.Nodes[0]);   // a folder of one file, then a click on empty space
+			typeof(Control).GetMethod("OnMouseUp", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(list, new object[] { new MouseEventArgs(MouseButtons.Left, 1, 100, 100, 0) });
+			Assert.EndsWith("\tSub\\\\\n", host.Ok());
 		}
 
 		[Fact]
