@@ -289,34 +289,34 @@ namespace ExtraCommands.EventCmd.ConditionalBranch
                 switch (combo_type.SelectedIndex)
                 {
                     case 0:
-                        return new EventCommand((Code)12010, new int[] { 5, actor_num, 0, 0, _actor_type, ElseEnabled });
+                        return new EventCommand(Code.ConditionalBranch, new int[] { 5, actor_num, 0, 0, _actor_type, ElseEnabled });
                     case 1:
-                        return new EventCommand((Code)12010, textBox_name.Text, new int[] { 5, actor_num, 1, 0, _actor_type, ElseEnabled });
+                        return new EventCommand(Code.ConditionalBranch, textBox_name.Text, new int[] { 5, actor_num, 1, 0, _actor_type, ElseEnabled });
                     case 2:
                         // The plain form is used only for the first operator (">=") against a
                         // constant. Anything else becomes an expression command; for example actor
                         // kind 1, actor 3, "<", variable-ID kind and value 10 give
                         // "actor[v[3]].level < v[v[10]]".
                         if (combo_opr.SelectedIndex == 0 && ValueType == 0) 
-                            return new EventCommand((Code)12010, new int[] { 5, actor_num, 2, dial_level_hp.Value, _actor_type, ElseEnabled });
+                            return new EventCommand(Code.ConditionalBranch, new int[] { 5, actor_num, 2, dial_level_hp.Value, _actor_type, ElseEnabled });
                         else
-                            return new EventCommand((Code)12010, new int[] { 16, 0, 0, 0, 0, ElseEnabled }.Concat(
+                            return new EventCommand(Code.ConditionalBranch, new int[] { 16, 0, 0, 0, 0, ElseEnabled }.Concat(
                                 CB_expression.StringToArgs($"{actor_list[_actor_type]}.level {opr[combo_opr.SelectedIndex]} {num[ValueType]}")
                             ).ToArray());
                     case 3:
                         if (combo_opr.SelectedIndex == 0 && ValueType == 0) 
-                            return new EventCommand((Code)12010, new int[] { 5, actor_num, 3, dial_level_hp.Value, _actor_type, ElseEnabled });
+                            return new EventCommand(Code.ConditionalBranch, new int[] { 5, actor_num, 3, dial_level_hp.Value, _actor_type, ElseEnabled });
                         else
-                            return new EventCommand((Code)12010, new int[] { 16, 0, 0, 0, 0, ElseEnabled }.Concat(
+                            return new EventCommand(Code.ConditionalBranch, new int[] { 16, 0, 0, 0, 0, ElseEnabled }.Concat(
                                 CB_expression.StringToArgs($"{actor_list[_actor_type]}.hp {opr[combo_opr.SelectedIndex]} {num[ValueType]}")
                             ).ToArray());
                     case 4:
                     case 5:
                     case 6:
                         // The compare type itself, 4 to 6, is written as the case code.
-                        return new EventCommand((Code)12010, new int[] { 5, actor_num, combo_type.SelectedIndex, dial_skill.Value, _actor_type, ElseEnabled });
+                        return new EventCommand(Code.ConditionalBranch, new int[] { 5, actor_num, combo_type.SelectedIndex, dial_skill.Value, _actor_type, ElseEnabled });
                     default:
-                        return new EventCommand((Code)12010, new int[] { 0, 0, 0, 0, 0, ElseEnabled });
+                        return new EventCommand(Code.ConditionalBranch, new int[] { 0, 0, 0, 0, 0, ElseEnabled });
                 }
 
             };

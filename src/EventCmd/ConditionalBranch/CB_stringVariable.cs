@@ -106,7 +106,7 @@ namespace ExtraCommands.EventCmd.ConditionalBranch
 				// The operator index sits in the low byte and ignore-case adds 0x100, which is
 				// read back from bits 8-15. For example, operator 2 ignoring case gives 0x102. The
 				// text is written only for a constant, and the destination-2 number is 0 then.
-				return new EventCommand((Code)12010, radio_2_const.Checked ? textBox.Text : "", new int[] {
+				return new EventCommand(Code.ConditionalBranch, radio_2_const.Checked ? textBox.Text : "", new int[] {
 					15,
 					bitMask2,
 					dial_1.Value,

@@ -110,7 +110,7 @@ namespace ExtraCommands.EventCmd.Loop
             // its body and only has its last entry replaced.
             if (this.ev.Count == 1) //初期化
             {
-                this.ev.Add(new EventCommand((Code)10));
+                this.ev.Add(new EventCommand(Code.Continue));
                 this.ev[1].Indent = indent + 1;
                 // The end command carries the same arguments as the start command, so both halves
                 // of the loop stay in step.
