@@ -165,6 +165,10 @@ namespace ExtraCommands.Tests
 			Assert.Equal(("ヒール", "ヒールの説明"), (Host.Get<TextBox>(panel, "textBox_constant").Text, Host.Get<TextBox>(panel, "textBox_desc").Text));
 		}
 
+		/// <summary>A click on a node of a file tree, as the mouse gives it.</summary>
+		static void Click(TreeView tree, TreeNode node) => typeof(TreeView).GetMethod("OnNodeMouseClick", BindingFlags.Instance | BindingFlags.NonPublic)
+			.Invoke(tree, new object[] { new TreeNodeMouseClickEventArgs(node, MouseButtons.Left, 1, 0, 0) });
+
 		[Fact]
 		public void AClickOnAFolderOfTheFileTreeListsItsFiles()
 		{
@@ -175,9 +179,7 @@ namespace ExtraCommands.Tests
 			var panel = host.Get<Control>("op_ac_file");
 			Host.Get<Button>(panel, "button_updateFiles").PerformClick();
 			var tree = Host.Get<TreeView>(panel, "treeView");
-			var sub = tree.Nodes[0].Nodes.Cast<TreeNode>().Single(n => n.Text.StartsWith("Text")).Nodes[0];
-			typeof(TreeView).GetMethod("OnNodeMouseClick", BindingFlags.Instance | BindingFlags.NonPublic)
-				.Invoke(tree, new object[] { new TreeNodeMouseClickEventArgs(sub, MouseButtons.Left, 1, 0, 0) });
+			Click(tree, tree.Nodes[0].Nodes.Cast<TreeNode>().Single(n => n.Text.StartsWith("Text")).Nodes[0]);
 			Host.Get<ListView>(panel, "listView").Items[0].Selected = true;
 			Assert.Equal("3020\t0\t0,1,0,3072,9,1,0\tSub\\\\inner\n", host.Ok());
 		}
@@ -203,12 +205,10 @@ namespace ExtraCommands.Tests
 			Host.Get<Button>(panel, "button_updateFiles").PerformClick();
 			var tree = Host.Get<TreeView>(panel, "treeView");
 			Assert.Equal("Text\\Sub\\", tree.SelectedNode?.Tag);
-			void Click(TreeNode node) => typeof(TreeView).GetMethod("OnNodeMouseClick", BindingFlags.Instance | BindingFlags.NonPublic)
-				.Invoke(tree, new object[] { new TreeNodeMouseClickEventArgs(node, MouseButtons.Left, 1, 0, 0) });
-			Click(tree.SelectedNode.Parent);
+			Click(tree, tree.SelectedNode.Parent);
 			var list = Host.Get<ListView>(panel, "listView");
 			list.Items[2].Selected = true;
-			Click(tree.SelectedNode.Nodes[0]);   // a folder of one file, then a click on empty space
+			Click(tree, tree.SelectedNode.Nodes[0]);   // a folder of one file, then a click on empty space
 			typeof(Control).GetMethod("OnMouseUp", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(list, new object[] { new MouseEventArgs(MouseButtons.Left, 1, 100, 100, 0) });
 			Assert.EndsWith("\tSub\\\\\n", host.Ok());
 		}
