@@ -270,7 +270,7 @@ namespace ExtraCommands.CommonControl
                     if (shiftPressed) shift = 10;
                     // Ctrl is tested after Shift, so holding both gives ×100.
                     if (ctrlPressed) shift = 100;
-                        long temp = ScrollWidth;
+                        long temp = ScrollWidth <= 0 ? 100 : ScrollWidth;
                     if (ScrollSpeed > 0)
                     {
                         // A positive ScrollSpeed takes precedence over ScrollWidth: the width

@@ -212,10 +212,11 @@ namespace ExtraCommands.CommonControl {
                 if (!selectedIdSuspend) {
                     SelectedId = dial_selectedId.Value;
 
-                    // The old selection is copied before clearing so that both the old cells and
-                    // the newly selected cell are repainted.
+                    // The old selection is copied, padded to a full page, before clearing so that
+                    // both the old cells and the newly selected cell are repainted.
                     List<bool> tempBool = new List<bool>();
                     tempBool.AddRange(ShownVariableSelected);
+                    while (tempBool.Count < Num) tempBool.Add(false);
                     for (int i = 0; i < ShownVariableSelected.Count; i++) {
                         ShownVariableSelected[i] = false;
                     }
@@ -897,7 +898,7 @@ namespace ExtraCommands.CommonControl {
                 if (e.KeyCode == Keys.V && e.Modifiers == Keys.Control) {
 
                     bool havetochange = false;
-                    string[] texts = Clipboard.GetText().Split('\n');
+                    string[] texts = Clipboard.GetText().Replace("\r\n", "\n").Split('\n');
                     int texts_cnt = 0;
                     for (int i = 0; i < ShownVariableIDs.Count; i++) {
                         if (ShownVariableSelected[i]) {

@@ -129,6 +129,45 @@ namespace ExtraCommands.Tests
 		}
 
 		[Fact]
+		public void AnIdPickedFromAShortLastPageIsSelectedOnItsPage()
+		{
+			using var host = new Host(3001);
+			Blank(Project.Variable, 85);
+			int row = -2;
+			host.OnModal = f =>
+			{
+				if (!(f is VariableSelectForm)) return false;
+				Host.Get<NumericUpDownDial>(f, "dial_num").Value = 40;
+				Host.Get<NumericUpDownDial>(f, "dial_selectedId").Value = 85;   // the last page holds 81..85
+				Host.Get<NumericUpDown>(Host.Get<NumericUpDownDial>(f, "dial_selectedId"), "numericUpDown1").Text = "30";   // typed
+				row = Host.Get<ListBox>(f, "listBox_variables").SelectedIndex;
+				return Pick(f, 30);
+			};
+			host.Get<VSelectButton>("vSelect_date").PerformClick();
+			Assert.Equal(9, row);   // 30 is the 30th of 40 cells: the right column of row 10
+		}
+
+		[Fact]
+		public void PastedLinesWithWindowsLineEndsNameTheSelectedIds()
+		{
+			using var host = new Host(3001);
+			Blank(Project.Variable, 2);
+			host.OnModal = f =>
+			{
+				if (!(f is VariableSelectForm)) return false;
+				Clipboard.SetText("甲\r\n乙");
+				var list = Host.Get<ListBox>(f, "listBox_variables");
+				var keyDown = typeof(Control).GetMethod("OnKeyDown", BindingFlags.Instance | BindingFlags.NonPublic);
+				keyDown.Invoke(list, new object[] { new KeyEventArgs(Keys.Control | Keys.A) });
+				keyDown.Invoke(list, new object[] { new KeyEventArgs(Keys.Control | Keys.V) });
+				Host.Get<Button>(f, "button_OK").PerformClick();
+				return true;
+			};
+			host.Get<VSelectButton>("vSelect_date").PerformClick();
+			Assert.Equal(new[] { "甲", "乙" }, new[] { Project.Variable.ByIndex(0).Name, Project.Variable.ByIndex(1).Name });
+		}
+
+		[Fact]
 		public void EachTypeOpensItsListAndConstantsOpenNone()
 		{
 			using var host = new Host(3001);

@@ -49,6 +49,20 @@ namespace ExtraCommands.Tests
 		}
 
 		[Fact]
+		public void DialDragWithNeitherSpeedNorWidthMovesAcrossTheRangeIn100Pixels()
+		{
+			using var form = new System.Windows.Forms.Form();
+			var dial = new NumericUpDownDial { ScrollSpeed = 0, MinimumValue = 0, MaximumValue = 100, Value = 50 };
+			dial.ScrollWidth = 0;
+			form.Controls.Add(dial);
+			form.Show();
+			var flags = System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic;
+			typeof(System.Windows.Forms.Control).GetMethod("OnMouseDown", flags).Invoke(Host.Get<System.Windows.Forms.CheckBox>(dial, "Dial"), new object[] { new System.Windows.Forms.MouseEventArgs(System.Windows.Forms.MouseButtons.Left, 1, 5, 50, 0) });
+			typeof(System.Windows.Forms.Control).GetMethod("OnMouseMove", flags).Invoke(dial, new object[] { new System.Windows.Forms.MouseEventArgs(System.Windows.Forms.MouseButtons.Left, 0, 5, 40, 0) });
+			Assert.Equal(60, dial.Value);
+		}
+
+		[Fact]
 		public void ColoredPanelsActAsOneRadioGroup()
 		{
 			using var parent = new System.Windows.Forms.Panel();
