@@ -154,6 +154,41 @@ namespace ExtraCommands.Tests
 			Assert.Equal(lastText, Host.Get<TextBox>(p, last).Text);
 		}
 
+		[Theory]
+		// 定数の位置・長さ・開始位置が変数番号の範囲 (1-1000000) の外: 開いても, 変数 2 に切り替えて戻しても同じ
+		[InlineData("4096,1,0,1792,2,-3,3\tab", "op_ac_ins", "radio_pos")]
+		[InlineData("4112,1,0,3328,2,-3,4\t", "op_ac_rem", "radio_pos")]
+		[InlineData("16,1,0,3328,2,1,2000000\t", "op_ac_rem", "radio_len")]
+		[InlineData("0,1,0,2304,5,-3,2000000\thello", "op_ac_subs", "radio_pos")]
+		[InlineData("0,1,0,2304,5,-3,2000000\thello", "op_ac_subs", "radio_len")]
+		[InlineData("512,1,0,2560,1,10,2000000\t,", "op_ac_join", "radio_len")]
+		[InlineData("0,1,0,9,0,1,2000000\tb", "op_exInStr", null)]
+		[InlineData("0,1,0,10,0,3,2000000,4\t(a)", "op_exMatch", null)]
+		public void ConstantsOutsideTheVariableRangeSurviveOpeningAndAModeSwitch(string command, string panel, string radio)
+		{
+			using var host = new Host(Code, "3020\t0\t" + command);
+			if (radio != null)
+			{
+				var p = host.Get<Control>(panel);
+				Host.Get<RadioButton>(p, radio + "_variable").Checked = true;
+				Host.Get<NumericUpDownDial>(p, radio.Replace("radio", "dial")).Value = 2;
+				Host.Get<RadioButton>(p, radio + "_constant").Checked = true;
+			}
+			Assert.Equal($"3020\t0\t{command}\n", host.Ok());
+		}
+
+		[Fact]
+		public void MatchStartFromAVariablePicksANumberVariable()
+		{
+			using var host = NewCommand();
+			host.Get<RadioButton>("radio_operation3").Checked = true;
+			host.Get<ComboBox>("combo_operation").SelectedIndex = 4;
+			var panel = host.Get<Control>("op_exMatch");
+			Host.Get<CheckBox>(panel, "check_beg").Checked = true;
+			Host.Get<RadioButton>(panel, "radio_begVariable").Checked = true;
+			Assert.Equal(VSelectButton.ValType.vt_number, Host.Get<VSelectButton>(panel, "vSelect_beg").VariableType);
+		}
+
 		[Fact]
 		public void DescriptionOperandShowsTheEntryOfItsIdAtOnce()
 		{

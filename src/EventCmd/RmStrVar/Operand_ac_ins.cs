@@ -643,11 +643,11 @@ namespace ExtraCommands.EventCmd.RmStrVar {
             this.radio_pos_constant.CheckedChanged += (o, e) => {
                 operand.pos_valType = ValType.constant;
                 this.vSelect_pos.VariableType = VSelectButton.ValType.none;
-                this.dial_pos.Value = operand.pos_value[ValType.constant];
                 // A constant position may be any int. Variable and variable-ID positions use the
                 // same 1 to 1000000 range as the other variable dials.
                 this.dial_pos.MinimumValue = int.MinValue;
                 this.dial_pos.MaximumValue = int.MaxValue;
+                this.dial_pos.Value = operand.pos_value[ValType.constant];
             };
             this.radio_pos_variable.CheckedChanged += (o, e) => {
                 operand.pos_valType = ValType.variable;

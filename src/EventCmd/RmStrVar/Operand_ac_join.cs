@@ -137,10 +137,10 @@ namespace ExtraCommands.EventCmd.RmStrVar
             {
                 operand.len_valType = ValType.constant;
                 this.vSelect_len.VariableType = VSelectButton.ValType.none;
-                dial_len.Value = operand.len_value[ValType.constant];
                 // A constant count may be up to Int32.MaxValue, while the variable modes hold a
                 // variable ID capped at 1000000.
                 dial_len.MaximumValue = Int32.MaxValue;
+                dial_len.Value = operand.len_value[ValType.constant];
             };
             
             this.radio_len_variable.CheckedChanged += (o, e) =>

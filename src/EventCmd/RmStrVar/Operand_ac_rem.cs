@@ -83,11 +83,11 @@ namespace ExtraCommands.EventCmd.RmStrVar
                 operand.pos_valType = ValType.constant;
 
                 this.vSelect_pos.VariableType = VSelectButton.ValType.none;
-                this.dial_pos.Value = operand.pos_value[ValType.constant];
                 // A fixed position may be any int, negatives included. The variable modes limit
                 // the dial to variable numbers 1 to 1000000.
                 this.dial_pos.MinimumValue = int.MinValue;
                 this.dial_pos.MaximumValue = int.MaxValue;
+                this.dial_pos.Value = operand.pos_value[ValType.constant];
             };
 
             this.radio_pos_variable.CheckedChanged += (o, e) =>
@@ -121,10 +121,10 @@ namespace ExtraCommands.EventCmd.RmStrVar
                 operand.len_valType = ValType.constant;
 
                 this.vSelect_len.VariableType = VSelectButton.ValType.none;
-                this.dial_len.Value = operand.len_value[ValType.constant];
                 // Only the maximum changes here. The minimum of 1 from InitializeComponent is kept
                 // for every length mode.
                 this.dial_len.MaximumValue = int.MaxValue;
+                this.dial_len.Value = operand.len_value[ValType.constant];
             };
 
             this.radio_len_variable.CheckedChanged += (o, e) =>

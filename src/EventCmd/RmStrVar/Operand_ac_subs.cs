@@ -28,13 +28,13 @@ namespace ExtraCommands.EventCmd.RmStrVar
             this.radio_pos_constant.CheckedChanged += (o, e) => {
                 operand.pos_valType = ValType.constant;
                 this.vSelect_pos.VariableType = VSelectButton.ValType.none;
-                // pos_valType is set first, so the dial_pos handler writes this value back into
-                // the slot of the new mode. Each mode keeps its own value.
-                this.dial_pos.Value = operand.pos_value[ValType.constant];
                 // A constant position may be any int, including negatives. Variable modes limit it
                 // to numbers 1 to 1000000.
                 this.dial_pos.MinimumValue = Int32.MinValue;
                 this.dial_pos.MaximumValue = Int32.MaxValue;
+                // pos_valType is set first, so the dial_pos handler writes this value back into
+                // the slot of the new mode. Each mode keeps its own value.
+                this.dial_pos.Value = operand.pos_value[ValType.constant];
             };
             this.radio_pos_variable.CheckedChanged += (o, e) => {
                 operand.pos_valType = ValType.variable;
@@ -55,10 +55,10 @@ namespace ExtraCommands.EventCmd.RmStrVar
             this.radio_len_constant.CheckedChanged += (o, e) => {
                 operand.len_valType = ValType.constant;
                 this.vSelect_len.VariableType = VSelectButton.ValType.none;
-                this.dial_len.Value = operand.len_value[ValType.constant];
                 // Only the maximum changes here. The minimum of 1 set in the designer holds in
                 // every mode.
                 this.dial_len.MaximumValue = Int32.MaxValue;
+                this.dial_len.Value = operand.len_value[ValType.constant];
             };
             this.radio_len_variable.CheckedChanged += (o, e) => {
                 operand.len_valType = ValType.variable;

@@ -126,11 +126,11 @@ namespace ExtraCommands.EventCmd.RmStrVar
             dial_resultConstant.Value = operands.result_constant;
             radio_resultVariable.Checked = (operands.result_valType == ValType.variable);
             dial_resultVariable.Value = operands.result_variable;
-            dial_beg.Value = operands.beg_value;
             check_beg.Checked = operands.beg_enable;
             radio_begConstant.Checked = (operands.beg_valType == ValType.constant);
             radio_begVariable.Checked = (operands.beg_valType == ValType.variable);
             radio_begVariableID.Checked = (operands.beg_valType == ValType.variableID);
+            dial_beg.Value = operands.beg_value;
             check_extract.Checked = operands.extract;
             check_hex.Checked = operands.hex;
             // This is set explicitly because if extract is false, check_extract is already

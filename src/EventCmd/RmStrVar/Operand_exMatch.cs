@@ -109,11 +109,11 @@ namespace ExtraCommands.EventCmd.RmStrVar
 			radio_captureVariable.Checked = operands.capture_valType == ValType.variable;
 			dial_capture.Value = operands.capture_value;
 			dial_result.Value = operands.result_value;
-			dial_beg.Value = operands.beg_value;
 			check_beg.Checked = operands.beg_enable;
 			radio_begConstant.Checked = operands.beg_valType == ValType.constant;
 			radio_begVariable.Checked = operands.beg_valType == ValType.variable;
 			radio_begVariableID.Checked = operands.beg_valType == ValType.variableID;
+			dial_beg.Value = operands.beg_value;
 			check_extract.Checked = operands.extract;
 			check_hex.Checked = operands.hex;
 			// Needed because loading false into check_extract raises no CheckedChanged, which
@@ -132,7 +132,7 @@ namespace ExtraCommands.EventCmd.RmStrVar
 			// The picker is never left enabled while the dial itself is disabled.
 			if (!dial_beg.Enabled)
 				vSelect_beg.Enabled = false;
-			vSelect_beg.VariableType = radio_begConstant.Checked ? VSelectButton.ValType.vt_number : VSelectButton.ValType.vt_string;
+			vSelect_beg.VariableType = radio_begConstant.Checked ? VSelectButton.ValType.vt_none : VSelectButton.ValType.vt_number;
 			dial_beg.MaximumValue = radio_begConstant.Checked ? Int32.MaxValue : 1000000;
 		}
 
