@@ -47,9 +47,9 @@ namespace ExtraCommands.EventCmd.ShowPicture
                 if (ShowPicture.Operands.file_type == vt)
                 {
                     r.Checked = true;
-                    if (!ReferenceEquals(d, null)) d.Value = ShowPicture.Operands.file_val[vt];
-                    if(!ReferenceEquals(t, null)) t.Text = ShowPicture.Operands.file;
                 }
+                if (!ReferenceEquals(d, null)) d.Value = ShowPicture.Operands.file_val[vt];
+                if(!ReferenceEquals(t, null)) t.Text = ShowPicture.Operands.file;
                 r.CheckedChanged += (o, e) =>
                 {
                     if (r.Checked)
